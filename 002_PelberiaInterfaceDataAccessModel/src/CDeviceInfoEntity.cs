@@ -14,8 +14,6 @@ namespace Pelberia.Interface.DataAccess.Model
 
         public CDeviceInfoEntity()
         {
-            //初始化模块参数
-            Oops.Data.Access.Database.ConnectionString = @"Provider=Microsoft.Jet.OLEDB.4.0;Data Source='C:\Documents and Settings\Administrator\My Documents\Google Talk Received Files\SiteA-1\ManagementClient\cssdb.mdb'";
             SetDefaultValue();
         }
 

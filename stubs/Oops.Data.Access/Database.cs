@@ -1,0 +1,239 @@
+// Stand-in for the Oops.Data.Access helper that the model was written against, which is not
+// available here: the same static members, handing the work on to SQLite (Microsoft.Data.Sqlite)
+// instead of an Access database through Jet OLE DB.
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Data;
+using System.Data.Common;
+using System.Data.OleDb;
+using System.Globalization;
+using System.Runtime.CompilerServices;
+using Microsoft.Data.Sqlite;
+
+namespace Oops.Data.Access
+{
+	/// <summary>
+	/// Builds INSERT, UPDATE and DELETE statements from TableName, Fields, Values and Filter, and
+	/// runs SQL text against the database named by ConnectionString.
+	/// </summary>
+	public static class Database
+	{
+		/// <summary>
+		/// Name and value of each parameter made by MakeInParam: Mono's OleDbParameter cannot hold
+		/// them itself.
+		/// </summary>
+		private static readonly ConditionalWeakTable<OleDbParameter, Tuple<string, object>> m_Parameters =
+			new ConditionalWeakTable<OleDbParameter, Tuple<string, object>>();
+
+		static Database()
+		{
+			SQLitePCL.Batteries_V2.Init();
+			ConnectionString = ConfigurationManager.AppSettings["ConnectionString"];
+		}
+
+		/// <summary>
+		/// Starts from the appSettings key "ConnectionString", e.g. "Data Source=cssdb.db"; a
+		/// "Provider=...;" part is ignored.
+		/// </summary>
+		public static string ConnectionString { get; set; }
+
+		public static string TableName { get; set; }
+
+		/// <summary>
+		/// Column names joined by ",".
+		/// </summary>
+		public static string Fields { get; set; }
+
+		/// <summary>
+		/// The values of Fields joined by ",", each either plain or already a quoted '...' literal.
+		/// </summary>
+		public static string Values { get; set; }
+
+		/// <summary>
+		/// WHERE condition of the update and delete statements.
+		/// </summary>
+		public static string Filter { get; set; }
+
+		public static string GetInsertSQLString()
+		{
+			return "INSERT INTO " + TableName + " (" + Fields + ") VALUES (" + string.Join(",", SqlValues()) + ")";
+		}
+
+		public static string GetUpdateSQLString()
+		{
+			string[] fields = Fields.Split(',');
+			string[] values = SqlValues();
+			string[] sets = new string[fields.Length];
+			for (int i = 0; i < fields.Length; i++)
+			{
+				sets[i] = fields[i].Trim() + "=" + values[i];
+			}
+			return "UPDATE " + TableName + " SET " + string.Join(",", sets) + " WHERE " + Filter;
+		}
+
+		public static string GetDeleteSQLString()
+		{
+			return "DELETE FROM " + TableName + " WHERE " + Filter;
+		}
+
+		/// <summary>
+		/// The reader closes its connection when the caller closes it.
+		/// </summary>
+		public static IDataReader RunTextExecuteReader(string psSql)
+		{
+			SqliteConnection conn = Open();
+			try
+			{
+				return Command(conn, psSql, null).ExecuteReader(CommandBehavior.CloseConnection);
+			}
+			catch
+			{
+				conn.Dispose();
+				throw;
+			}
+		}
+
+		/// <summary>
+		/// Returns null when the query gives no row.
+		/// </summary>
+		public static object RunTextExecuteScalar(string psSql)
+		{
+			using (SqliteConnection conn = Open())
+			{
+				return Command(conn, psSql, null).ExecuteScalar();
+			}
+		}
+
+		public static int RunTextExecuteNonQuery(string psSql)
+		{
+			using (SqliteConnection conn = Open())
+			{
+				return Command(conn, psSql, null).ExecuteNonQuery();
+			}
+		}
+
+		/// <summary>
+		/// Runs the query with the parameters made by MakeInParam bound by name; the rows are in
+		/// Tables[0], which is there even when no row matches.
+		/// </summary>
+		public static DataSet RunTextExecuteDataset(string psSql, OleDbParameter[] prams)
+		{
+			DataSet ds = new DataSet();
+			DataTable table = ds.Tables.Add();
+			using (SqliteConnection conn = Open())
+			using (SqliteDataReader reader = Command(conn, psSql, prams).ExecuteReader())
+			{
+				for (int i = 0; i < reader.FieldCount; i++)
+				{
+					table.Columns.Add(reader.GetName(i), typeof(object));
+				}
+				object[] row = new object[reader.FieldCount];
+				while (reader.Read())
+				{
+					reader.GetValues(row);
+					table.Rows.Add(row);
+				}
+			}
+			return ds;
+		}
+
+		public static OleDbParameter MakeInParam(string ParamName, OleDbType DbType, int Size, object Value)
+		{
+			OleDbParameter param = new OleDbParameter();
+			m_Parameters.Add(param, new Tuple<string, object>(ParamName, Value));
+			return param;
+		}
+
+		private static SqliteConnection Open()
+		{
+			DbConnectionStringBuilder builder = new DbConnectionStringBuilder();
+			builder.ConnectionString = ConnectionString;
+			builder.Remove("Provider");
+			SqliteConnection conn = new SqliteConnection(builder.ConnectionString);
+			conn.Open();
+			return conn;
+		}
+
+		private static SqliteCommand Command(SqliteConnection conn, string psSql, OleDbParameter[] prams)
+		{
+			SqliteCommand cmd = conn.CreateCommand();
+			cmd.CommandText = psSql;
+			if (prams != null)
+			{
+				foreach (OleDbParameter param in prams)
+				{
+					Tuple<string, object> pair = m_Parameters.GetValue(param, p => { throw new ArgumentException("Parameter not made by MakeInParam."); });
+					cmd.Parameters.AddWithValue(pair.Item1, pair.Item2 ?? DBNull.Value);
+				}
+			}
+			return cmd;
+		}
+
+		/// <summary>
+		/// Values as SQL literals, one for each of Fields. With one field the whole of Values is
+		/// its value; otherwise Values is split on ",", a quoted literal that contained a comma is
+		/// joined again, and every piece that is not a quoted literal yet is quoted.
+		/// </summary>
+		private static string[] SqlValues()
+		{
+			string[] fields = Fields.Split(',');
+			string values = Values ?? string.Empty;
+			if (fields.Length == 1)
+			{
+				return new string[] { Literal(values) };
+			}
+			string[] parts = values.Split(',');
+			List<string> pieces = new List<string>();
+			for (int i = 0; i < parts.Length; i++)
+			{
+				string piece = parts[i];
+				if (piece.StartsWith("'") && !IsLiteral(piece))
+				{
+					string joined = piece;
+					int j = i;
+					while (j + 1 < parts.Length && !IsLiteral(joined))
+					{
+						j++;
+						joined = joined + "," + parts[j];
+					}
+					if (IsLiteral(joined))
+					{
+						piece = joined;
+						i = j;
+					}
+				}
+				pieces.Add(Literal(piece));
+			}
+			if (pieces.Count != fields.Length)
+			{
+				throw new InvalidOperationException(TableName + ": " + fields.Length + " fields but " + pieces.Count + " values.");
+			}
+			return pieces.ToArray();
+		}
+
+		private static bool IsLiteral(string piece)
+		{
+			return piece.Length >= 2 && piece[0] == '\'' && piece[piece.Length - 1] == '\''
+				&& piece.Substring(1, piece.Length - 2).Replace("''", string.Empty).IndexOf('\'') < 0;
+		}
+
+		/// <summary>
+		/// A date in the current culture's general form is written as sortable text, the way
+		/// SQLite keeps dates.
+		/// </summary>
+		private static string Literal(string piece)
+		{
+			if (IsLiteral(piece))
+			{
+				return piece;
+			}
+			DateTime date;
+			if (DateTime.TryParseExact(piece, "G", CultureInfo.CurrentCulture, DateTimeStyles.None, out date))
+			{
+				piece = date.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
+			}
+			return "'" + piece.Replace("'", "''") + "'";
+		}
+	}
+}

@@ -1,0 +1,398 @@
+using System;
+using System.IO;
+using Oops.Data.Access;
+using Pelberia.Interface.DataAccess.Model;
+using PelbeRiaDal;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace PelbeRia.Tests
+{
+    /// <summary>
+    /// Jobs of Pelberia.Interface.DataAccess.Model, each against a new SQLite file made from
+    /// cssdb.sql.
+    /// </summary>
+    public class ModelTests
+    {
+        static readonly DateTime When = new DateTime(2026, 12, 14, 11, 31, 52);
+
+        public ModelTests()
+        {
+            Database.ConnectionString = "Data Source=cssdb-test.db;Pooling=False";
+            File.Delete("cssdb-test.db");
+            Database.RunTextExecuteNonQuery(File.ReadAllText("cssdb.sql"));
+        }
+
+        [Fact]
+        public void DeviceInfoSaveLoadFindAndDelete()
+        {
+            CDeviceInfo device = new CDeviceInfo();
+            device.Device_name = "Gate O'Neil";
+            device.Device_ip = "10.1.1.5";
+            device.Device_port = 8000;
+            device.Update_time = When;
+            Assert.True(device.Save());
+
+            CDeviceInfos all = CDeviceInfo.LoadAll();
+            int id = all[0].Id;
+            CDeviceInfo loaded = new CDeviceInfo();
+            Assert.True(loaded.Load(id));
+            Assert.Equal("Gate O'Neil", loaded.Device_name);
+            Assert.Equal(When, loaded.Update_time);
+
+            loaded.Device_port = 9000;
+            loaded.Save();
+            Assert.Equal(9000, CDeviceInfo.LoadBySql("SELECT * FROM DeviceInfo WHERE Id=" + id)[0].Device_port);
+            Assert.Equal(1, CDeviceInfo.GetCount());
+            Assert.True(CDeviceInfo.Exists(id));
+            Assert.Same(all[0], all.Find(id));
+            Assert.Same(all[0], all.FindByOrder(all[0].AddedOrderNo));
+            Assert.Null(all.Find(id + 1));
+            foreach (CDeviceInfo each in all) Assert.Equal(id, each.Id);
+
+            loaded.IsDeleted = true;
+            loaded.Save();
+            Assert.False(CDeviceInfo.Exists(id));
+            Assert.False(new CDeviceInfo().Load(id));
+            device.Save();
+            CDeviceInfo.Delete(CDeviceInfo.LoadAll()[0].Id);
+            Assert.Equal(0, CDeviceInfo.GetCount());
+        }
+
+        [Fact]
+        public void ChannelInfoSaveLoadFindAndDelete()
+        {
+            CChannelInfo channel = new CChannelInfo();
+            channel.Device_id = 3;
+            channel.Channel_name = "Yard, east";
+            channel.Channel_num = 2;
+            channel.Description = "it's 'quoted'";
+            channel.Update_time = When;
+            channel.Save();
+
+            CChannelInfos all = CChannelInfo.LoadAll();
+            int id = all[0].Id;
+            CChannelInfo loaded = new CChannelInfo();
+            Assert.True(loaded.Load(id));
+            Assert.Equal("Yard, east", loaded.Channel_name);
+            Assert.Equal("it's 'quoted'", loaded.Description);
+
+            loaded.Channel_num = 5;
+            loaded.Save();
+            Assert.Equal(5, CChannelInfo.LoadBySql("SELECT * FROM ChannelInfo").Find(id).Channel_num);
+            Assert.Equal(1, CChannelInfo.GetCount());
+            Assert.True(CChannelInfo.Exists(id));
+            Assert.Same(all[0], all.FindByOrder(all[0].AddedOrderNo));
+            foreach (CChannelInfo each in all) Assert.Equal(3, each.Device_id);
+
+            loaded.IsDeleted = true;
+            loaded.Save();
+            Assert.False(CChannelInfo.Exists(id));
+            channel.Save();
+            CChannelInfo.Delete(CChannelInfo.LoadAll()[0].Id);
+            Assert.Equal(0, CChannelInfo.GetCount());
+        }
+
+        [Fact]
+        public void ConfigInfoSaveLoadFindAndDelete()
+        {
+            CConfigInfo config = new CConfigInfo();
+            config.Item = "Record'Days";
+            config.Parameter = 30;
+            config.Update_time = When;
+            config.Save();
+
+            CConfigInfos all = CConfigInfo.LoadAll();
+            int id = all[0].Id;
+            CConfigInfo loaded = new CConfigInfo();
+            Assert.True(loaded.Load(id));
+            Assert.Equal("Record'Days", loaded.Item);
+
+            loaded.Parameter = 60;
+            loaded.Save();
+            Assert.Equal(60, CConfigInfo.LoadBySql("SELECT * FROM ConfigInfo").Find(id).Parameter);
+            Assert.Equal(1, CConfigInfo.GetCount());
+            Assert.True(CConfigInfo.Exists(id));
+            Assert.Same(all[0], all.FindByOrder(all[0].AddedOrderNo));
+            foreach (CConfigInfo each in all) Assert.Equal(30, each.Parameter);
+
+            loaded.IsDeleted = true;
+            loaded.Save();
+            Assert.False(CConfigInfo.Exists(id));
+            config.Save();
+            CConfigInfo.Delete(CConfigInfo.LoadAll()[0].Id);
+            Assert.Equal(0, CConfigInfo.GetCount());
+        }
+
+        [Fact]
+        public void DiskGroupDetailIsKeyedByGroupIndex()
+        {
+            CDiskGroupDetail group = new CDiskGroupDetail();
+            group.Group_index = 7;
+            group.Group_space = 500;
+            group.Description = "Array O'Hara";
+            group.Update_time = When;
+            group.Save();
+
+            CDiskGroupDetail loaded = new CDiskGroupDetail();
+            Assert.True(loaded.Load(7));
+            Assert.Equal("Array O'Hara", loaded.Description);
+            loaded.Group_space = 800;
+            loaded.Save();
+            CDiskGroupDetails all = CDiskGroupDetail.LoadAll();
+            Assert.Equal(800, all.Find(7).Group_space);
+            Assert.Same(all[0], all.FindByOrder(all[0].AddedOrderNo));
+            Assert.Single(CDiskGroupDetail.LoadBySql("SELECT * FROM DiskGroupDetail WHERE Group_index=7"));
+            Assert.Equal(1, CDiskGroupDetail.GetCount());
+            Assert.True(CDiskGroupDetail.Exists(7));
+            foreach (CDiskGroupDetail each in all) Assert.Equal(7, each.Group_index);
+
+            loaded.IsDeleted = true;
+            loaded.Save();
+            Assert.False(CDiskGroupDetail.Exists(7));
+            group.Save();
+            CDiskGroupDetail.Delete(7);
+            Assert.Equal(0, CDiskGroupDetail.GetCount());
+        }
+
+        [Fact]
+        public void DiskDetailSaveLoadFindAndDelete()
+        {
+            CDiskDetail disk = new CDiskDetail();
+            disk.Group_index = 7;
+            disk.Disk_flag = "D'";
+            disk.Disk_space = 250;
+            disk.Update_time = When;
+            disk.Save();
+
+            CDiskDetails all = CDiskDetail.LoadAll();
+            int id = all[0].Id;
+            CDiskDetail loaded = new CDiskDetail();
+            Assert.True(loaded.Load(id));
+            Assert.Equal("D'", loaded.Disk_flag);
+            loaded.Disk_space = 300;
+            loaded.Save();
+            Assert.Equal(300, CDiskDetail.LoadBySql("SELECT * FROM DiskDetail").Find(id).Disk_space);
+            Assert.Equal(1, CDiskDetail.GetCount());
+            Assert.True(CDiskDetail.Exists(id));
+            Assert.Same(all[0], all.FindByOrder(all[0].AddedOrderNo));
+            foreach (CDiskDetail each in all) Assert.Equal(7, each.Group_index);
+
+            loaded.IsDeleted = true;
+            loaded.Save();
+            Assert.False(CDiskDetail.Exists(id));
+            disk.Save();
+            CDiskDetail.Delete(CDiskDetail.LoadAll()[0].Id);
+            Assert.Equal(0, CDiskDetail.GetCount());
+        }
+
+        [Fact]
+        public void RecordPlanSaveLoadFindAndDelete()
+        {
+            CRecordPlan plan = new CRecordPlan();
+            plan.Plan_name = "Night's watch";
+            plan.Plan_type = 1;
+            plan.Plan_1 = "0-6";
+            plan.Update_time = When;
+            plan.Save();
+
+            CRecordPlans all = CRecordPlan.LoadAll();
+            int id = all[0].Id;
+            CRecordPlan loaded = new CRecordPlan();
+            Assert.True(loaded.Load(id));
+            Assert.Equal("Night's watch", loaded.Plan_name);
+            Assert.Equal("0-6", loaded.Plan_1);
+            loaded.Plan_type = 2;
+            loaded.Save();
+            Assert.Equal(2, CRecordPlan.LoadBySql("SELECT * FROM RecordPlan").Find(id).Plan_type);
+            Assert.Equal(1, CRecordPlan.GetCount());
+            Assert.True(CRecordPlan.Exists(id));
+            Assert.Same(all[0], all.FindByOrder(all[0].AddedOrderNo));
+            foreach (CRecordPlan each in all) Assert.Equal(id, each.Id);
+
+            loaded.IsDeleted = true;
+            loaded.Save();
+            Assert.False(CRecordPlan.Exists(id));
+            plan.Save();
+            CRecordPlan.Delete(new CDAL(), CRecordPlan.LoadAll()[0].Id);
+            Assert.Equal(0, CRecordPlan.GetCount());
+        }
+
+        [Fact]
+        public void RemoteUsersSaveLoadFindAndDelete()
+        {
+            CRemoteUsers user = new CRemoteUsers();
+            user.User_name = "d'artagnan";
+            user.User_passwd = "secret";
+            user.Privilege = 3;
+            user.Update_time = When;
+            user.Save();
+
+            CRemoteUserss all = CRemoteUsers.LoadAll();
+            int id = all[0].Id;
+            CRemoteUsers loaded = new CRemoteUsers();
+            Assert.True(loaded.Load(id));
+            Assert.Equal("d'artagnan", loaded.User_name);
+            loaded.Privilege = 1;
+            loaded.Save();
+            Assert.Equal(1, CRemoteUsers.LoadBySql("SELECT * FROM RemoteUsers").Find(id).Privilege);
+            Assert.Equal(1, CRemoteUsers.GetCount());
+            Assert.True(CRemoteUsers.Exists(id));
+            Assert.Same(all[0], all.FindByOrder(all[0].AddedOrderNo));
+            foreach (CRemoteUsers each in all) Assert.Equal(3, each.Privilege);
+
+            loaded.IsDeleted = true;
+            loaded.Save();
+            Assert.False(CRemoteUsers.Exists(id));
+            user.Save();
+            CRemoteUsers.Delete(CRemoteUsers.LoadAll()[0].Id);
+            Assert.Equal(0, CRemoteUsers.GetCount());
+        }
+
+        [Fact]
+        public void TrainSerialSaveLoadFindAndDelete()
+        {
+            CTrainSerial serial = new CTrainSerial();
+            serial.Serial_num = "K'12,34";
+            serial.Save();
+
+            CTrainSerials all = CTrainSerial.LoadAll();
+            int id = all[0].Id;
+            CTrainSerial loaded = new CTrainSerial();
+            Assert.True(loaded.Load(id));
+            Assert.Equal("K'12,34", loaded.Serial_num);
+            loaded.Serial_num = "T56";
+            loaded.Save();
+            Assert.Equal("T56", CTrainSerial.LoadBySql("SELECT * FROM TrainSerial").Find(id).Serial_num);
+            Assert.Equal(1, CTrainSerial.GetCount());
+            Assert.True(CTrainSerial.Exists(id));
+            Assert.Same(all[0], all.FindByOrder(all[0].AddedOrderNo));
+            foreach (CTrainSerial each in all) Assert.Equal("K'12,34", each.Serial_num);
+
+            loaded.IsDeleted = true;
+            loaded.Save();
+            Assert.False(CTrainSerial.Exists(id));
+            serial.Save();
+            CTrainSerial.Delete(CTrainSerial.LoadAll()[0].Id);
+            Assert.Equal(0, CTrainSerial.GetCount());
+        }
+
+        [Fact]
+        public void VideoFilesInfoSaveLoadFindAndDelete()
+        {
+            CVideoFilesInfo video = NewVideo("cam'1.mp4", "10.1.1.5", When, When.AddMinutes(10));
+            video.Save();
+
+            CVideoFilesInfos all = CVideoFilesInfo.LoadAll();
+            int id = all[0].Id;
+            CVideoFilesInfo loaded = new CVideoFilesInfo();
+            Assert.True(loaded.Load(id));
+            Assert.Equal("cam'1.mp4", loaded.File_name);
+            Assert.Equal(When.AddMinutes(10), loaded.Stop_time);
+            loaded.Flag = 1;
+            loaded.Save();
+            Assert.Equal(1, CVideoFilesInfo.LoadBySql("SELECT * FROM VideoFilesInfo").Find(id).Flag);
+            Assert.Equal(1, CVideoFilesInfo.GetCount());
+            Assert.True(CVideoFilesInfo.Exists(id));
+            Assert.Same(all[0], all.FindByOrder(all[0].AddedOrderNo));
+            foreach (CVideoFilesInfo each in all) Assert.Equal("10.1.1.5", each.Dvr_ip);
+
+            loaded.IsDeleted = true;
+            loaded.Save();
+            Assert.False(CVideoFilesInfo.Exists(id));
+            video.Save();
+            CVideoFilesInfo.Delete(CVideoFilesInfo.LoadAll()[0].Id);
+            Assert.Equal(0, CVideoFilesInfo.GetCount());
+        }
+
+        [Fact]
+        public void CommandLogSaveLoadFindAndDelete()
+        {
+            CCommandLog log = new CCommandLog();
+            log.Execute_time = When;
+            log.Command_type = 4;
+            log.Command_detail = "don't record";
+            log.Client_ip = "10.1.1.9";
+            log.Save();
+
+            CCommandLogs all = CCommandLog.LoadAll();
+            int id = all[0].Id;
+            CCommandLog loaded = new CCommandLog();
+            Assert.True(loaded.Load(id));
+            Assert.Equal("don't record", loaded.Command_detail);
+            Assert.Equal(When, loaded.Execute_time);
+            loaded.Execute_result = 1;
+            loaded.Save();
+            Assert.Equal(1, CCommandLog.LoadBySql("SELECT * FROM CommandLog").Find(id).Execute_result);
+            Assert.Equal(1, CCommandLog.GetCount());
+            Assert.True(CCommandLog.Exists(id));
+            Assert.Same(all[0], all.FindByOrder(all[0].AddedOrderNo));
+            foreach (CCommandLog each in all) Assert.Equal(4, each.Command_type);
+
+            loaded.IsDeleted = true;
+            loaded.Save();
+            Assert.False(CCommandLog.Exists(id));
+            log.Save();
+            CCommandLog.Delete(CCommandLog.LoadAll()[0].Id);
+            Assert.Equal(0, CCommandLog.GetCount());
+        }
+
+        [Fact]
+        public void MediaUrlsComeFromSavedDevicesAndVideoFiles()
+        {
+            CDeviceInfo device = new CDeviceInfo();
+            device.Device_ip = "10.1.1.5";
+            device.Device_port = 8000;
+            device.Device_type = "HIK";
+            device.User_name = "admin";
+            device.User_password = "12345";
+            device.Mss_ip = "10.1.1.1";
+            device.Mss_port = 554;
+            device.Save();
+            NewVideo("a.mp4", "10.1.1.5", When, When.AddMinutes(10)).Save();
+            NewVideo("b.mp4", "10.1.1.5", When.AddHours(2), When.AddHours(3)).Save();
+
+            Assert.Equal("rstp://10.1.1.1:554/10.1.1.5:8000:HIK:3:0:admin:12345/av_stream",
+                CDeviceInfo.MediaUrlGetByIPAndPortNum("10.1.1.5", 3));
+            Assert.Equal("", CDeviceInfo.MediaUrlGetByIPAndPortNum("10.9.9.9", 3));
+            Assert.Equal(new[] { "rstp://10.1.1.1:554/files/a.mp4" },
+                CDeviceInfo.MediaUrlGetByBeginAndEnd("2026-12-14 11:00:00", "2026-12-14 12:00:00"));
+            Assert.Equal(2, CDeviceInfo.MediaUrlGetByBeginAndEnd("2026-12-14 00:00:00", "2026-12-15 00:00:00").Length);
+            Assert.Null(CDeviceInfo.MediaUrlGetByBeginAndEnd("2026-12-15 00:00:00", "2026-12-16 00:00:00"));
+        }
+
+        [Fact]
+        public void SaveRejectsValuesThatDoNotMatchTheFields()
+        {
+            CDeviceInfo device = new CDeviceInfo();
+            device.Description = "left, right";
+            Exception error = Assert.Throws<Exception>(() => device.Save());
+            Assert.Contains("12 values", error.Message);
+            Assert.Equal(0, CDeviceInfo.GetCount());
+        }
+
+        [Fact]
+        public void EditAndDeleteNeedAKey()
+        {
+            CConfigInfo config = new CConfigInfo();
+            config.IsNewAdded = false;
+            Assert.Throws<Exception>(() => config.Save());
+            config.IsDeleted = true;
+            config.IsNewAdded = true;
+            Assert.True(config.Save());
+            Assert.Equal(0, CConfigInfo.GetCount());
+        }
+
+        static CVideoFilesInfo NewVideo(string name, string dvrIp, DateTime start, DateTime stop)
+        {
+            CVideoFilesInfo video = new CVideoFilesInfo();
+            video.File_name = name;
+            video.File_path = "files/" + name;
+            video.Dvr_ip = dvrIp;
+            video.Start_time = start;
+            video.Stop_time = stop;
+            return video;
+        }
+    }
+}
