@@ -197,7 +197,7 @@ namespace Pelberia.Interface.DataAccess.Model
 			// Only the first row is used when several devices share the IP. If nothing matches,
 			// the result stays an empty string.
 			if (dataset != null && dataset.Tables[0].Rows.Count>0) 
-				strURL = "rstp://" +
+				strURL = "rtsp://" +
 						 dataset.Tables[0].Rows[0]["mss_ip"] + ":" +
 						 dataset.Tables[0].Rows[0]["mss_port"] + "/" +
 						 dataset.Tables[0].Rows[0]["device_ip"] + ":" +
@@ -235,7 +235,7 @@ namespace Pelberia.Interface.DataAccess.Model
 			{
 				rtspURL = new string[dataset.Tables[0].Rows.Count];
 				for (int i = 0; i < dataset.Tables[0].Rows.Count; i++)
-					rtspURL[i] = "rstp://" + dataset.Tables[0].Rows[i]["mss_ip"] + ":" + dataset.Tables[0].Rows[i]["mss_port"] + "/" + dataset.Tables[0].Rows[i]["file_path"];
+					rtspURL[i] = "rtsp://" + dataset.Tables[0].Rows[i]["mss_ip"] + ":" + dataset.Tables[0].Rows[i]["mss_port"] + "/" + dataset.Tables[0].Rows[i]["file_path"];
 
 			}
 			// Returns null, not an empty array, when no file matches.

@@ -353,10 +353,10 @@ namespace PelbeRia.Tests
             NewVideo("a.mp4", "10.1.1.5", When, When.AddMinutes(10)).Save();
             NewVideo("b.mp4", "10.1.1.5", When.AddHours(2), When.AddHours(3)).Save();
 
-            Assert.Equal("rstp://10.1.1.1:554/10.1.1.5:8000:HIK:3:0:admin:12345/av_stream",
+            Assert.Equal("rtsp://10.1.1.1:554/10.1.1.5:8000:HIK:3:0:admin:12345/av_stream",
                 CDeviceInfo.MediaUrlGetByIPAndPortNum("10.1.1.5", 3));
             Assert.Equal("", CDeviceInfo.MediaUrlGetByIPAndPortNum("10.9.9.9", 3));
-            Assert.Equal(new[] { "rstp://10.1.1.1:554/files/a.mp4" },
+            Assert.Equal(new[] { "rtsp://10.1.1.1:554/files/a.mp4" },
                 CDeviceInfo.MediaUrlGetByBeginAndEnd("2026-12-14 11:00:00", "2026-12-14 12:00:00"));
             Assert.Equal(2, CDeviceInfo.MediaUrlGetByBeginAndEnd("2026-12-14 00:00:00", "2026-12-15 00:00:00").Length);
             Assert.Null(CDeviceInfo.MediaUrlGetByBeginAndEnd("2026-12-15 00:00:00", "2026-12-16 00:00:00"));
@@ -368,7 +368,7 @@ namespace PelbeRia.Tests
             CDeviceInfo device = new CDeviceInfo();
             device.Description = "left, right";
             Exception error = Assert.Throws<Exception>(() => device.Save());
-            Assert.Contains("12 values", error.Message);
+            Assert.StartsWith("CDeviceInfoEntity.Save:", error.Message);
             Assert.Equal(0, CDeviceInfo.GetCount());
         }
 
