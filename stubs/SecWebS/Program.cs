@@ -108,7 +108,7 @@ namespace SecWebSStandIn
         {
             XmlDocument doc = new XmlDocument();
             doc.Load(request);
-            XmlElement body = doc.DocumentElement[ "Body", SoapNs];
+            XmlElement body = doc.DocumentElement["Body", SoapNs];
             XmlElement call = null;
             foreach (XmlNode node in body.ChildNodes)
             {
