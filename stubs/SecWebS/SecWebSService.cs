@@ -203,8 +203,7 @@ namespace SecWebSStandIn
         /// </summary>
         public string MediaUrlGetByIPAndPortNum(string strAssertGroup, string strDvrIP, int portNum)
         {
-            DataRow port = Rows("Assert").FirstOrDefault(r => Is(r, "AssertGroupID", strAssertGroup) && Is(r, "DvrIP", strDvrIP) && Is(r, "PortNum", portNum.ToString()));
-            return port == null ? string.Empty : Text(port, "MediaUrl");
+            return Text(Rows("Assert").FirstOrDefault(r => Is(r, "AssertGroupID", strAssertGroup) && Is(r, "DvrIP", strDvrIP) && Is(r, "PortNum", portNum.ToString())), "MediaUrl");
         }
 
         /// <summary>
@@ -348,8 +347,7 @@ namespace SecWebSStandIn
 
         public string GetIllegalPicByIllegalId(string illegalId)
         {
-            DataRow illegal = Rows("Illegal").FirstOrDefault(r => Is(r, "IllegalId", illegalId));
-            return illegal == null ? string.Empty : Text(illegal, "IllegalPic");
+            return Text(Rows("Illegal").FirstOrDefault(r => Is(r, "IllegalId", illegalId)), "IllegalPic");
         }
 
         public bool IllegalInfoDel(string strIllegalId)
@@ -500,14 +498,12 @@ namespace SecWebSStandIn
 
         public string SystemIPPingValue(string strIP)
         {
-            DataRow server = Server(strIP);
-            return server == null ? string.Empty : Text(server, "PingValue");
+            return Text(Server(strIP), "PingValue");
         }
 
         public string SystemIISStatus(string strIP)
         {
-            DataRow server = Server(strIP);
-            return server == null ? string.Empty : Text(server, "IISStatus");
+            return Text(Server(strIP), "IISStatus");
         }
 
         /// <summary>
@@ -540,8 +536,7 @@ namespace SecWebSStandIn
 
         public string SMSTxtGet(string SMSCode, string language)
         {
-            DataRow text = Rows("SMSText").FirstOrDefault(r => Is(r, "SMSCode", SMSCode) && Is(r, "Language", language));
-            return text == null ? string.Empty : Text(text, "SMSTxt");
+            return Text(Rows("SMSText").FirstOrDefault(r => Is(r, "SMSCode", SMSCode) && Is(r, "Language", language)), "SMSTxt");
         }
 
         /// <summary>
@@ -556,8 +551,7 @@ namespace SecWebSStandIn
 
         public string SMSControlListGet(string strValidCode)
         {
-            DataRow message = Rows("SMSControl").FirstOrDefault(r => Is(r, "ValidCode", strValidCode));
-            return message == null ? string.Empty : Text(message, "SMSTxt");
+            return Text(Rows("SMSControl").FirstOrDefault(r => Is(r, "ValidCode", strValidCode)), "SMSTxt");
         }
 
         public DataSet EmailSMTPInfoGet(string strAssertID)
@@ -680,9 +674,12 @@ namespace SecWebSStandIn
             row[column] = (object)value ?? DBNull.Value;
         }
 
+        /// <summary>
+        /// The column's value as text; "" when there is no row, no such column or no value.
+        /// </summary>
         static string Text(DataRow row, string column)
         {
-            return row.Table.Columns.Contains(column) && row[column] != DBNull.Value ? row[column].ToString() : string.Empty;
+            return row != null && row.Table.Columns.Contains(column) && row[column] != DBNull.Value ? row[column].ToString() : string.Empty;
         }
 
         static int Number(DataRow row, string column)
@@ -726,14 +723,12 @@ namespace SecWebSStandIn
 
         string TypeName(DataRow asset)
         {
-            DataRow type = Rows("AssertType").FirstOrDefault(t => Is(t, "AssertTypeID", Text(asset, "AssertTypeID")));
-            return type == null ? string.Empty : Text(type, "AssertTypeName");
+            return Text(Rows("AssertType").FirstOrDefault(t => Is(t, "AssertTypeID", Text(asset, "AssertTypeID"))), "AssertTypeName");
         }
 
         string Config(string key)
         {
-            DataRow item = Rows("Config").FirstOrDefault(r => Is(r, "ConfigKey", key));
-            return item == null ? string.Empty : Text(item, "ConfigValue");
+            return Text(Rows("Config").FirstOrDefault(r => Is(r, "ConfigKey", key)), "ConfigValue");
         }
 
         DataRow Server(string ip)
