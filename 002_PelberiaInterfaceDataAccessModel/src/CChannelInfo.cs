@@ -215,8 +215,6 @@ namespace Pelberia.Interface.DataAccess.Model
             for (int i = 0; i < objs.Count; i++)
             {
                 CChannelInfo oCChannelInfo = (CChannelInfo)objs.List[i];
-                oCChannelInfo.AddedOrderNo = m_NextAddedOrderNo;
-                m_NextAddedOrderNo++;
                 this.Add(oCChannelInfo);
             }
 
@@ -227,8 +225,6 @@ namespace Pelberia.Interface.DataAccess.Model
             for (int i = 0; i < arrObj.Length; i++)
             {
                 CChannelInfo oCChannelInfo = arrObj[i];
-                oCChannelInfo.AddedOrderNo = m_NextAddedOrderNo;
-                m_NextAddedOrderNo++;
                 this.Add(oCChannelInfo);
             }
 
@@ -267,8 +263,6 @@ namespace Pelberia.Interface.DataAccess.Model
             for (int i = 0; i < objs.Count; i++)
             {
                 CChannelInfo oCChannelInfo = (CChannelInfo)objs.List[i];
-                oCChannelInfo.AddedOrderNo = m_NextAddedOrderNo;
-                m_NextAddedOrderNo++;
                 this.Add(oCChannelInfo);
             }
         }
@@ -278,8 +272,6 @@ namespace Pelberia.Interface.DataAccess.Model
             for (int i = 0; i < arrObj.Length; i++)
             {
                 CChannelInfo oCChannelInfo = arrObj[i];
-                oCChannelInfo.AddedOrderNo = m_NextAddedOrderNo;
-                m_NextAddedOrderNo++;
                 this.Add(oCChannelInfo);
             }
         }

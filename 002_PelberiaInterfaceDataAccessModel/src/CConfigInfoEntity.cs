@@ -166,7 +166,7 @@ namespace Pelberia.Interface.DataAccess.Model
                 {
                     Oops.Data.Access.Database.TableName = "ConfigInfo";
 					Oops.Data.Access.Database.Fields = "Item,Parameter,Update_time";
-					Oops.Data.Access.Database.Values = m_Item + "," + m_Parameter + "," + m_Update_time;
+					Oops.Data.Access.Database.Values = "'" + QuoteText(m_Item) + "'," + m_Parameter + "," + m_Update_time;
 					_Sql = Oops.Data.Access.Database.GetInsertSQLString();
                 }
                 
@@ -174,7 +174,7 @@ namespace Pelberia.Interface.DataAccess.Model
                 {
                     Oops.Data.Access.Database.TableName = "ConfigInfo";
 					Oops.Data.Access.Database.Fields = "Item,Parameter,Update_time";
-					Oops.Data.Access.Database.Values = m_Item + "," + m_Parameter + "," + m_Update_time;
+					Oops.Data.Access.Database.Values = "'" + QuoteText(m_Item) + "'," + m_Parameter + "," + m_Update_time;
 					Oops.Data.Access.Database.Filter = "ID=" + m_Id;
 					_Sql = Oops.Data.Access.Database.GetUpdateSQLString();
                 }
@@ -192,6 +192,11 @@ namespace Pelberia.Interface.DataAccess.Model
 
             return true;
             
+        }
+
+        private static string QuoteText(string pValue)
+        {
+            return pValue == null ? string.Empty : pValue.Replace("'", "''");
         }
 
         /// <summary>

@@ -36,8 +36,6 @@ namespace Pelberia.Interface.DataAccess.Model
             for (int i = 0; i < objs.Count; i++)
             {
                 obj = ((CConfigInfo)((System.Collections.IList)objs.List)[i]);
-                obj.AddedOrderNo = m_NextAddedOrderNo;
-                m_NextAddedOrderNo = m_NextAddedOrderNo + 1;
                 this.Add(obj);
             }
         }
@@ -50,8 +48,6 @@ namespace Pelberia.Interface.DataAccess.Model
             for (int i = 0; i < arrObj.Length; i++)
             {
                 obj = (CConfigInfo)arrObj[i];
-                obj.AddedOrderNo = m_NextAddedOrderNo;
-                m_NextAddedOrderNo = m_NextAddedOrderNo + 1;
                 this.Add(obj);
             }
         }
@@ -94,8 +90,6 @@ namespace Pelberia.Interface.DataAccess.Model
             for (int i = 0; i < objs.Count; i++)
             {
                 obj = (CConfigInfo)objs[i];
-                obj.AddedOrderNo = m_NextAddedOrderNo;
-                m_NextAddedOrderNo = m_NextAddedOrderNo + 1;
                 this.Add(obj);
             }
         }
@@ -108,8 +102,6 @@ namespace Pelberia.Interface.DataAccess.Model
             for (int i = 0; i < arrObj.Length; i++)
             {
                 obj = (CConfigInfo)arrObj[i];
-                obj.AddedOrderNo = m_NextAddedOrderNo;
-                m_NextAddedOrderNo = m_NextAddedOrderNo + 1;
                 this.Add(obj);
             }
         }

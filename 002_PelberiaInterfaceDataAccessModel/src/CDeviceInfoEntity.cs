@@ -246,7 +246,7 @@ namespace Pelberia.Interface.DataAccess.Model
                 {
                     Oops.Data.Access.Database.TableName = "DeviceInfo";
 					Oops.Data.Access.Database.Fields = "Device_name,Device_ip,Device_port,Device_type,User_name,User_password,Mss_ip,Mss_port,Update_time,Description,Use_mss";
-					Oops.Data.Access.Database.Values = m_Device_name + "," + m_Device_ip + "," + m_Device_port + "," + m_Device_type + "," + m_User_name + "," + m_User_password + "," + m_Mss_ip + "," + m_Mss_port + "," + m_Update_time + "," + m_Description + "," + m_Use_mss;
+					Oops.Data.Access.Database.Values = "'" + QuoteText(m_Device_name) + "','" + QuoteText(m_Device_ip) + "'," + m_Device_port + ",'" + QuoteText(m_Device_type) + "','" + QuoteText(m_User_name) + "','" + QuoteText(m_User_password) + "','" + QuoteText(m_Mss_ip) + "'," + m_Mss_port + "," + m_Update_time + ",'" + QuoteText(m_Description) + "'," + m_Use_mss;
 					_Sql = Oops.Data.Access.Database.GetInsertSQLString();
                 }
                 
@@ -254,7 +254,7 @@ namespace Pelberia.Interface.DataAccess.Model
                 {
                     Oops.Data.Access.Database.TableName = "DeviceInfo";
 					Oops.Data.Access.Database.Fields = "Device_name,Device_ip,Device_port,Device_type,User_name,User_password,Mss_ip,Mss_port,Update_time,Description,Use_mss";
-					Oops.Data.Access.Database.Values = m_Device_name + "," + m_Device_ip + "," + m_Device_port + "," + m_Device_type + "," + m_User_name + "," + m_User_password + "," + m_Mss_ip + "," + m_Mss_port + "," + m_Update_time + "," + m_Description + "," + m_Use_mss;
+					Oops.Data.Access.Database.Values = "'" + QuoteText(m_Device_name) + "','" + QuoteText(m_Device_ip) + "'," + m_Device_port + ",'" + QuoteText(m_Device_type) + "','" + QuoteText(m_User_name) + "','" + QuoteText(m_User_password) + "','" + QuoteText(m_Mss_ip) + "'," + m_Mss_port + "," + m_Update_time + ",'" + QuoteText(m_Description) + "'," + m_Use_mss;
 					Oops.Data.Access.Database.Filter = "ID=" + m_Id;
 					_Sql = Oops.Data.Access.Database.GetUpdateSQLString();
                 }
@@ -272,6 +272,11 @@ namespace Pelberia.Interface.DataAccess.Model
 
             return true;
             
+        }
+
+        private static string QuoteText(string pValue)
+        {
+            return pValue == null ? string.Empty : pValue.Replace("'", "''");
         }
 
         /// <summary>

@@ -290,8 +290,6 @@ namespace Pelberia.Interface.DataAccess.Model
 			for (int i=0; i<objs.Count; i++)
 			{
 				CDeviceInfo obj = (CDeviceInfo)objs.List[i];
-				obj.AddedOrderNo = m_NextAddedOrderNo;
-				m_NextAddedOrderNo++;
 				this.Add(obj);
 			}
 		}
@@ -301,8 +299,6 @@ namespace Pelberia.Interface.DataAccess.Model
 			for (int i=0; i<arrObj.Length; i++)
 			{
 				CDeviceInfo obj = arrObj[i];
-				obj.AddedOrderNo = m_NextAddedOrderNo;
-				m_NextAddedOrderNo++;
 				this.Add(obj);
 			}
 		}
@@ -339,8 +335,6 @@ namespace Pelberia.Interface.DataAccess.Model
 			for (int i=0; i<objs.Count; i++)
 			{
 				CDeviceInfo obj = (CDeviceInfo)objs.List[i];
-				obj.AddedOrderNo = m_NextAddedOrderNo;
-				m_NextAddedOrderNo++;
 				this.Add(obj);
 			}
 		}
@@ -350,8 +344,6 @@ namespace Pelberia.Interface.DataAccess.Model
 			for (int i=0; i<arrObj.Length; i++)
 			{
 				CDeviceInfo obj = arrObj[i];
-				obj.AddedOrderNo = m_NextAddedOrderNo;
-				m_NextAddedOrderNo++;
 				this.Add(obj);
 			}
 		}

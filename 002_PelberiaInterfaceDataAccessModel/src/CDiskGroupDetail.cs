@@ -215,8 +215,6 @@ namespace Pelberia.Interface.DataAccess.Model
             for (int i = 0; i < objs.Count; i++)
             {
                 CDiskGroupDetail oCDiskGroupDetail = (CDiskGroupDetail)objs.List[i];
-                oCDiskGroupDetail.AddedOrderNo = m_NextAddedOrderNo;
-                m_NextAddedOrderNo++;
                 this.Add(oCDiskGroupDetail);
             }
 
@@ -227,8 +225,6 @@ namespace Pelberia.Interface.DataAccess.Model
             for (int i = 0; i < arrObj.Length; i++)
             {
                 CDiskGroupDetail oCDiskGroupDetail = arrObj[i];
-                oCDiskGroupDetail.AddedOrderNo = m_NextAddedOrderNo;
-                m_NextAddedOrderNo++;
                 this.Add(oCDiskGroupDetail);
             }
 
@@ -267,8 +263,6 @@ namespace Pelberia.Interface.DataAccess.Model
             for (int i = 0; i < objs.Count; i++)
             {
                 CDiskGroupDetail oCDiskGroupDetail = (CDiskGroupDetail)objs.List[i];
-                oCDiskGroupDetail.AddedOrderNo = m_NextAddedOrderNo;
-                m_NextAddedOrderNo++;
                 this.Add(oCDiskGroupDetail);
             }
         }
@@ -278,8 +272,6 @@ namespace Pelberia.Interface.DataAccess.Model
             for (int i = 0; i < arrObj.Length; i++)
             {
                 CDiskGroupDetail oCDiskGroupDetail = arrObj[i];
-                oCDiskGroupDetail.AddedOrderNo = m_NextAddedOrderNo;
-                m_NextAddedOrderNo++;
                 this.Add(oCDiskGroupDetail);
             }
         }

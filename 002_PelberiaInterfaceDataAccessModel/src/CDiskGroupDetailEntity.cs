@@ -226,7 +226,7 @@ namespace Pelberia.Interface.DataAccess.Model
                     {
                         Database.TableName = "DiskGroupDetail";
                         Database.Fields = "Group_index,Group_space,Group_number,Cycwrite,Filesize,Update_time,Description";
-                        Database.Values = m_Group_index + "," + m_Group_space + "," + m_Group_number + "," + m_Cycwrite + "," + m_Filesize + "," + m_Update_time + "," + m_Description;
+                        Database.Values = m_Group_index + "," + m_Group_space + "," + m_Group_number + "," + m_Cycwrite + "," + m_Filesize + "," + m_Update_time + ",'" + QuoteText(m_Description) + "'";
 
 
 
@@ -239,7 +239,7 @@ namespace Pelberia.Interface.DataAccess.Model
                     {
                         Database.TableName = "DiskGroupDetail";
                         Database.Fields = "Group_index,Group_space,Group_number,Cycwrite,Filesize,Update_time,Description";
-                        Database.Values = m_Group_index + "," + m_Group_space + "," + m_Group_number + "," + m_Cycwrite + "," + m_Filesize + "," + m_Update_time + "," + m_Description;
+                        Database.Values = m_Group_index + "," + m_Group_space + "," + m_Group_number + "," + m_Cycwrite + "," + m_Filesize + "," + m_Update_time + ",'" + QuoteText(m_Description) + "'";
 
 
                         Database.Filter = @"group_index=" + m_Group_index;
@@ -259,6 +259,11 @@ namespace Pelberia.Interface.DataAccess.Model
             }
         }
      
+        private static string QuoteText(string pValue)
+        {
+            return pValue == null ? string.Empty : pValue.Replace("'", "''");
+        }
+
         private void SetDefaultValue()
         {
             // variables set on new creation

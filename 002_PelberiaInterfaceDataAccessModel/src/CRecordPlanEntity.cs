@@ -334,17 +334,17 @@ namespace Pelberia.Interface.DataAccess.Model
                     Oops.Data.Access.Database.TableName = "RecordPlan";
                     Oops.Data.Access.Database.Fields = "Plan_name,Plan_type,Plan_1,Plan_2,Plan_3,Plan_4,Plan_5,Plan_6,Plan_7,Update_time,Description";
 					Oops.Data.Access.Database.Values =
-                        m_Plan_name + "," +
+                        "'" + QuoteText(m_Plan_name) + "'," +
                         m_Plan_type + "," +
-                        m_Plan_1 + "," +
-                        m_Plan_2 + "," +
-                        m_Plan_3 + "," +
-                        m_Plan_4 + "," +
-                        m_Plan_5 + "," +
-                        m_Plan_6 + "," +
-                        m_Plan_7 + "," +
+                        "'" + QuoteText(m_Plan_1) + "'," +
+                        "'" + QuoteText(m_Plan_2) + "'," +
+                        "'" + QuoteText(m_Plan_3) + "'," +
+                        "'" + QuoteText(m_Plan_4) + "'," +
+                        "'" + QuoteText(m_Plan_5) + "'," +
+                        "'" + QuoteText(m_Plan_6) + "'," +
+                        "'" + QuoteText(m_Plan_7) + "'," +
                         m_Update_time + "," +
-                        m_Description;
+                        "'" + QuoteText(m_Description) + "'";
 
                     sSQL = Oops.Data.Access.Database.GetInsertSQLString();
                     
@@ -356,17 +356,17 @@ namespace Pelberia.Interface.DataAccess.Model
                     Oops.Data.Access.Database.TableName = "RecordPlan";
                     Oops.Data.Access.Database.Fields = "Plan_name,Plan_type,Plan_1,Plan_2,Plan_3,Plan_4,Plan_5,Plan_6,Plan_7,Update_time,Description";
 					Oops.Data.Access.Database.Values =
-                        m_Plan_name + "," +
+                        "'" + QuoteText(m_Plan_name) + "'," +
                         m_Plan_type + "," +
-                        m_Plan_1 + "," +
-                        m_Plan_2 + "," +
-                        m_Plan_3 + "," +
-                        m_Plan_4 + "," +
-                        m_Plan_5 + "," +
-                        m_Plan_6 + "," +
-                        m_Plan_7 + "," +
+                        "'" + QuoteText(m_Plan_1) + "'," +
+                        "'" + QuoteText(m_Plan_2) + "'," +
+                        "'" + QuoteText(m_Plan_3) + "'," +
+                        "'" + QuoteText(m_Plan_4) + "'," +
+                        "'" + QuoteText(m_Plan_5) + "'," +
+                        "'" + QuoteText(m_Plan_6) + "'," +
+                        "'" + QuoteText(m_Plan_7) + "'," +
                         m_Update_time + "," +
-                        m_Description;
+                        "'" + QuoteText(m_Description) + "'";
 
                     Oops.Data.Access.Database.Filter = "ID=" + m_Id;
 
@@ -379,6 +379,11 @@ namespace Pelberia.Interface.DataAccess.Model
 
 			return true;
 		}
+
+        private static string QuoteText(string pValue)
+        {
+            return pValue == null ? string.Empty : pValue.Replace("'", "''");
+        }
 
         private void SetDefaultValue()
         {

@@ -34,8 +34,6 @@ namespace Pelberia.Interface.DataAccess.Model
             for (int i = 0; i < objs.Count; i++)
             {
                 CRecordPlan obj = (CRecordPlan)objs.List[i];
-                obj.AddedOrderNo = m_NextAddedOrderNo;
-                m_NextAddedOrderNo++;
                 Add(obj);
             }
         }
@@ -45,8 +43,6 @@ namespace Pelberia.Interface.DataAccess.Model
 		    for(int i=0;i<arrObj.Length;i++)
 		    {
 			    CRecordPlan obj=arrObj[i];
-                obj.AddedOrderNo = m_NextAddedOrderNo;
-                m_NextAddedOrderNo++;
                 Add(obj);
 		    }
         }
@@ -81,8 +77,6 @@ namespace Pelberia.Interface.DataAccess.Model
 		    for(int i=0;i<objs.Count;i++)
 		    {
 			    CRecordPlan obj=(CRecordPlan)objs.List[i];
-                obj.AddedOrderNo = m_NextAddedOrderNo;
-                m_NextAddedOrderNo++;
                 Add(obj);
 		    }
 	    }
@@ -92,8 +86,6 @@ namespace Pelberia.Interface.DataAccess.Model
 		    for(int i=0;i<arrObj.Length;i++)
 		    {
 			    CRecordPlan obj=arrObj[i];
-                obj.AddedOrderNo = m_NextAddedOrderNo;
-                m_NextAddedOrderNo++;
                 Add(obj);
 		    }
 	    }

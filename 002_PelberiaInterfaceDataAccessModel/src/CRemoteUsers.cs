@@ -150,7 +150,7 @@ namespace Pelberia.Interface.DataAccess.Model
                         Database.TableName = "RemoteUsers";
                         Database.Fields = "User_name,User_passwd,Privilege,Update_time";   
 											
-                        Database.Values = m_User_name + "," + m_User_passwd + "," + 
+                        Database.Values = "'" + QuoteText(m_User_name) + "','" + QuoteText(m_User_passwd) + "'," + 
                                 m_Privilege + "," + m_Update_time;
 
                         strSql = Database.GetInsertSQLString();
@@ -161,7 +161,7 @@ namespace Pelberia.Interface.DataAccess.Model
                         Database.TableName = "RemoteUsers";
                         
                         Database.Fields = "User_name,User_passwd,Privilege,Update_time"; 
-                        Database.Values = m_User_name + "," + m_User_passwd + "," + 
+                        Database.Values = "'" + QuoteText(m_User_name) + "','" + QuoteText(m_User_passwd) + "'," + 
                                 m_Privilege + "," + m_Update_time;
 
                         Database.Filter = "ID=" + m_Id + "";
@@ -174,6 +174,11 @@ namespace Pelberia.Interface.DataAccess.Model
 			return true;
 		}
 		
+		private static string QuoteText(string pValue)
+		{
+			return pValue == null ? string.Empty : pValue.Replace("'", "''");
+		}
+
 		private void SetDefaultValue()
 		{
 			 m_IsNewAdded = true;
@@ -404,8 +409,6 @@ namespace Pelberia.Interface.DataAccess.Model
 			 {
 
                  CRemoteUsers oCRemoteUsers = (CRemoteUsers)objs.List[i];
-                 oCRemoteUsers.AddedOrderNo = m_NextAddedOrderNo;
-				 m_NextAddedOrderNo++;
                  this.Add(oCRemoteUsers);
 			 }
 
@@ -417,8 +420,6 @@ namespace Pelberia.Interface.DataAccess.Model
 			 {
 
                  CRemoteUsers oCRemoteUsers = arrObj[i];
-                 oCRemoteUsers.AddedOrderNo = m_NextAddedOrderNo;
-				 m_NextAddedOrderNo++;
                  this.Add(oCRemoteUsers);
 			 }
 
@@ -457,8 +458,6 @@ namespace Pelberia.Interface.DataAccess.Model
             for (int i = 0; i < objs.Count; i++)
             {
                 CRemoteUsers oCRemoteUsers = (CRemoteUsers)objs.List[i];
-                oCRemoteUsers.AddedOrderNo = m_NextAddedOrderNo;
-                m_NextAddedOrderNo++;
                 this.Add(oCRemoteUsers);
             }
         }
@@ -468,8 +467,6 @@ namespace Pelberia.Interface.DataAccess.Model
             for (int i = 0; i < arrObj.Length; i++)
             {
                 CRemoteUsers oCRemoteUsers = arrObj[i];
-                oCRemoteUsers.AddedOrderNo = m_NextAddedOrderNo;
-                m_NextAddedOrderNo++;
                 this.Add(oCRemoteUsers);
             }
         }

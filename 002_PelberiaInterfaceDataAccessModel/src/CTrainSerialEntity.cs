@@ -163,7 +163,7 @@ namespace Pelberia.Interface.DataAccess.Model
                 {
                     Database.TableName = "TrainSerial";
                     Database.Fields = "serial_num";
-                    Database.Values = m_Serial_num;
+                    Database.Values = "'" + QuoteText(m_Serial_num) + "'";
 
 
                     sSql = Database.GetInsertSQLString();
@@ -172,7 +172,7 @@ namespace Pelberia.Interface.DataAccess.Model
                 {
                     Database.TableName = "TrainSerial";
                     Database.Fields = "serial_num";
-                    Database.Values = m_Serial_num;
+                    Database.Values = "'" + QuoteText(m_Serial_num) + "'";
 
 
                     Database.Filter = @"ID=" + m_Id;
@@ -184,6 +184,11 @@ namespace Pelberia.Interface.DataAccess.Model
             }
             Database.RunTextExecuteNonQuery(sSql);
             return true;
+        }
+
+        private static string QuoteText(string pValue)
+        {
+            return pValue == null ? string.Empty : pValue.Replace("'", "''");
         }
 
         private void SetDefaultValue()

@@ -334,17 +334,17 @@ namespace Pelberia.Interface.DataAccess.Model
                     Oops.Data.Access.Database.TableName = "VideoFilesInfo";
                     Oops.Data.Access.Database.Fields = "File_name,File_path,Record_id,Dvr_ip,Dvr_port,Dvr_channel,Start_time,Stop_time,Total_time,Flag,Description";
 					Oops.Data.Access.Database.Values =
-                        m_File_name + "," +
-                        m_File_path + "," +
-                        m_Record_id + "," +
-                        m_Dvr_ip + "," +
+                        "'" + QuoteText(m_File_name) + "'," +
+                        "'" + QuoteText(m_File_path) + "'," +
+                        "'" + QuoteText(m_Record_id) + "'," +
+                        "'" + QuoteText(m_Dvr_ip) + "'," +
                         m_Dvr_port + "," +
                         m_Dvr_channel + "," +
                         m_Start_time + "," +
                         m_Stop_time + "," +
                         m_Total_time + "," +
                         m_Flag + "," +
-                        m_Description;
+                        "'" + QuoteText(m_Description) + "'";
 
                     sSQL = Oops.Data.Access.Database.GetInsertSQLString();
                     
@@ -356,17 +356,17 @@ namespace Pelberia.Interface.DataAccess.Model
                     Oops.Data.Access.Database.TableName = "VideoFilesInfo";
                     Oops.Data.Access.Database.Fields = "File_name,File_path,Record_id,Dvr_ip,Dvr_port,Dvr_channel,Start_time,Stop_time,Total_time,Flag,Description";
 					Oops.Data.Access.Database.Values =
-                        m_File_name + "," +
-                        m_File_path + "," +
-                        m_Record_id + "," +
-                        m_Dvr_ip + "," +
+                        "'" + QuoteText(m_File_name) + "'," +
+                        "'" + QuoteText(m_File_path) + "'," +
+                        "'" + QuoteText(m_Record_id) + "'," +
+                        "'" + QuoteText(m_Dvr_ip) + "'," +
                         m_Dvr_port + "," +
                         m_Dvr_channel + "," +
                         m_Start_time + "," +
                         m_Stop_time + "," +
                         m_Total_time + "," +
                         m_Flag + "," +
-                        m_Description;
+                        "'" + QuoteText(m_Description) + "'";
 
                     Oops.Data.Access.Database.Filter = "ID=" + m_Id;
 
@@ -379,6 +379,11 @@ namespace Pelberia.Interface.DataAccess.Model
 
 			return true;
 		}
+
+        private static string QuoteText(string pValue)
+        {
+            return pValue == null ? string.Empty : pValue.Replace("'", "''");
+        }
 
         private void SetDefaultValue()
         {

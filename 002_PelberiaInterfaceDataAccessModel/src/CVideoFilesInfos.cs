@@ -36,8 +36,6 @@ namespace Pelberia.Interface.DataAccess.Model
             for (int i = 0; i < objs.Count; i++)
             {
                 obj = ((CVideoFilesInfo)((System.Collections.IList)objs.List)[i]);
-                obj.AddedOrderNo = m_NextAddedOrderNo;
-                m_NextAddedOrderNo = m_NextAddedOrderNo + 1;
                 this.Add(obj);
             }
         }
@@ -50,8 +48,6 @@ namespace Pelberia.Interface.DataAccess.Model
             for (int i = 0; i < arrObj.Length; i++)
             {
                 obj = (CVideoFilesInfo)arrObj[i];
-                obj.AddedOrderNo = m_NextAddedOrderNo;
-                m_NextAddedOrderNo = m_NextAddedOrderNo + 1;
                 this.Add(obj);
             }
         }
@@ -93,8 +89,6 @@ namespace Pelberia.Interface.DataAccess.Model
             for (int i = 0; i < objs.Count; i++)
             {
                 obj = ((CVideoFilesInfo)((System.Collections.IList)objs.List)[i]);
-                obj.AddedOrderNo = m_NextAddedOrderNo;
-                m_NextAddedOrderNo = m_NextAddedOrderNo + 1;
                 this.Add(obj);
             }
         }
@@ -107,8 +101,6 @@ namespace Pelberia.Interface.DataAccess.Model
             for (int i = 0; i < arrObj.Length; i++)
             {
                 obj = (CVideoFilesInfo)arrObj[i];
-                obj.AddedOrderNo = m_NextAddedOrderNo;
-                m_NextAddedOrderNo = m_NextAddedOrderNo + 1;
                 this.Add(obj);
             }
         }

@@ -194,10 +194,10 @@ namespace Pelberia.Interface.DataAccess.Model
 					Database.Values    = "" 
 						+ this.m_Execute_time + ","
 						+ this.m_Command_type + ","
-						+ this.m_Command_detail + ","
-						+ this.m_Client_ip + ","
+						+ "'" + QuoteText(this.m_Command_detail) + "',"
+						+ "'" + QuoteText(this.m_Client_ip) + "',"
 						+ this.m_Execute_result + ","
-						+ this.m_Result_detail;
+						+ "'" + QuoteText(this.m_Result_detail) + "'";
 					sSQL = Database.GetInsertSQLString();
 				}
 				else if(pSaveMode=="EDIT")
@@ -207,10 +207,10 @@ namespace Pelberia.Interface.DataAccess.Model
 					Database.Values    = "" 
 							+ this.m_Execute_time + ","
 							+ this.m_Command_type + ","
-							+ this.m_Command_detail + ","
-							+ this.m_Client_ip + ","
+							+ "'" + QuoteText(this.m_Command_detail) + "',"
+							+ "'" + QuoteText(this.m_Client_ip) + "',"
 							+ this.m_Execute_result + ","
-							+ this.m_Result_detail;
+							+ "'" + QuoteText(this.m_Result_detail) + "'";
 					Database.Filter = "ID=" + this.m_Id;
 					sSQL = Database.GetUpdateSQLString();
 				}
@@ -220,6 +220,11 @@ namespace Pelberia.Interface.DataAccess.Model
 			return true;
 		}
 
+
+		private static string QuoteText(string pValue)
+		{
+			return pValue == null ? string.Empty : pValue.Replace("'", "''");
+		}
 
 		/// <summary>
 		/// Set the default value of the class.
@@ -458,8 +463,6 @@ namespace Pelberia.Interface.DataAccess.Model
 			for(int i=0;i<objs.Count;i++) 
 			{
 				CCommandLog objsubs =(CCommandLog)objs.List[i];
-				objsubs.AddedOrderNo= this.m_NextAddedOrderNo;
-				m_NextAddedOrderNo ++;
 
 				this.Add(objsubs );
 			}
@@ -474,8 +477,6 @@ namespace Pelberia.Interface.DataAccess.Model
 			for(int i=0;i<arrObj.Length ;i++) 
 			{
 				CCommandLog objsubs =(CCommandLog)arrObj [i];
-				objsubs.AddedOrderNo= this.m_NextAddedOrderNo;
-				m_NextAddedOrderNo ++;
 
 				this.Add(objsubs );
 			}			
@@ -519,8 +520,6 @@ namespace Pelberia.Interface.DataAccess.Model
 			for(int i=0;i<objs.Count;i++) 
 			{
 				CCommandLog objsubs =(CCommandLog)objs.List[i];
-				objsubs.AddedOrderNo= this.m_NextAddedOrderNo;
-				m_NextAddedOrderNo ++;
 
 				this.Add(objsubs );
 			}
@@ -539,8 +538,6 @@ namespace Pelberia.Interface.DataAccess.Model
 			for(int i=0;i<arrObj.Length ;i++) 
 			{
 				CCommandLog objsubs =(CCommandLog)arrObj [i];
-				objsubs.AddedOrderNo= this.m_NextAddedOrderNo;
-				m_NextAddedOrderNo ++;
 
 				this.Add(objsubs );
 			}			

@@ -184,10 +184,10 @@ namespace Pelberia.Interface.DataAccess.Model
 						Database.Fields    = "Group_index,Disk_flag,Disk_space,Update_time,Description";
 						Database.Values    = "" 
 							+ this.m_Group_index + ","
-							+ this.m_Disk_flag + ","
+							+ "'" + QuoteText(this.m_Disk_flag) + "',"
 							+ this.m_Disk_space + ","
 							+ this.m_Update_time + ","
-							+ this.m_Description;
+							+ "'" + QuoteText(this.m_Description) + "'";
 						sSQL = Database.GetInsertSQLString();
 					}
 					else if(pSaveMode=="EDIT")
@@ -196,10 +196,10 @@ namespace Pelberia.Interface.DataAccess.Model
 						Database.Fields    = "Group_index,Disk_flag,Disk_space,Update_time,Description";
 						Database.Values    = "" 
 							+ this.m_Group_index + ","
-							+ this.m_Disk_flag + ","
+							+ "'" + QuoteText(this.m_Disk_flag) + "',"
 							+ this.m_Disk_space + ","
 							+ this.m_Update_time + ","
-							+ this.m_Description;
+							+ "'" + QuoteText(this.m_Description) + "'";
 						Database.Filter = "ID=" + this.m_Id;
 						sSQL = Database.GetUpdateSQLString();
 					}
@@ -213,6 +213,11 @@ namespace Pelberia.Interface.DataAccess.Model
 				throw new Exception( ClassName + ".Save:" + ex.Message);
 			}
 		}
+		private static string QuoteText(string pValue)
+		{
+			return pValue == null ? string.Empty : pValue.Replace("'", "''");
+		}
+
 		/// <summary>
 		/// Set the default value of the class.
 		/// </summary>
@@ -447,8 +452,6 @@ namespace Pelberia.Interface.DataAccess.Model
 			for(int i=0;i<objs.Count;i++) 
 			{
 				CDiskDetail objsubs =(CDiskDetail)objs.List[i];
-				objsubs.AddedOrderNo= this.m_NextAddedOrderNo;
-				m_NextAddedOrderNo ++;
 
 				this.Add(objsubs );
 			}
@@ -463,8 +466,6 @@ namespace Pelberia.Interface.DataAccess.Model
 			for(int i=0;i<arrObj.Length ;i++) 
 			{
 				CDiskDetail objsubs =(CDiskDetail)arrObj [i];
-				objsubs.AddedOrderNo= this.m_NextAddedOrderNo;
-				m_NextAddedOrderNo ++;
 
 				this.Add(objsubs );
 			}			
@@ -508,8 +509,6 @@ namespace Pelberia.Interface.DataAccess.Model
 			for(int i=0;i<objs.Count;i++) 
 			{
 				CDiskDetail objsubs =(CDiskDetail)objs.List[i];
-				objsubs.AddedOrderNo= this.m_NextAddedOrderNo;
-				m_NextAddedOrderNo ++;
 
 				this.Add(objsubs );
 			}
@@ -528,8 +527,6 @@ namespace Pelberia.Interface.DataAccess.Model
 			for(int i=0;i<arrObj.Length ;i++) 
 			{
 				CDiskDetail objsubs =(CDiskDetail)arrObj [i];
-				objsubs.AddedOrderNo= this.m_NextAddedOrderNo;
-				m_NextAddedOrderNo ++;
 
 				this.Add(objsubs );
 			}			

@@ -164,7 +164,8 @@ namespace Oops.Data.Access
 				foreach (OleDbParameter param in prams)
 				{
 					Tuple<string, object> pair = m_Parameters.GetValue(param, p => { throw new ArgumentException("Parameter not made by MakeInParam."); });
-					cmd.Parameters.AddWithValue(pair.Item1, pair.Item2 ?? DBNull.Value);
+					object value = pair.Item2 is string ? SortableDate((string)pair.Item2) : pair.Item2;
+					cmd.Parameters.AddWithValue(pair.Item1, value ?? DBNull.Value);
 				}
 			}
 			return cmd;
@@ -218,22 +219,27 @@ namespace Oops.Data.Access
 				&& piece.Substring(1, piece.Length - 2).Replace("''", string.Empty).IndexOf('\'') < 0;
 		}
 
-		/// <summary>
-		/// A date in the current culture's general form is written as sortable text, the way
-		/// SQLite keeps dates.
-		/// </summary>
 		private static string Literal(string piece)
 		{
 			if (IsLiteral(piece))
 			{
 				return piece;
 			}
+			return "'" + SortableDate(piece).Replace("'", "''") + "'";
+		}
+
+		/// <summary>
+		/// A date in the current culture's general form is written as sortable text, the way
+		/// SQLite keeps dates; any other text stays as it is.
+		/// </summary>
+		private static string SortableDate(string text)
+		{
 			DateTime date;
-			if (DateTime.TryParseExact(piece, "G", CultureInfo.CurrentCulture, DateTimeStyles.None, out date))
+			if (DateTime.TryParseExact(text, "G", CultureInfo.CurrentCulture, DateTimeStyles.None, out date))
 			{
-				piece = date.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
+				return date.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
 			}
-			return "'" + piece.Replace("'", "''") + "'";
+			return text;
 		}
 	}
 }

@@ -98,7 +98,7 @@ namespace PelbeRia.Tests
         public void ConfigInfoSaveLoadFindAndDelete()
         {
             CConfigInfo config = new CConfigInfo();
-            config.Item = "Record'Days";
+            config.Item = "'Record, days'";
             config.Parameter = 30;
             config.Update_time = When;
             config.Save();
@@ -107,7 +107,7 @@ namespace PelbeRia.Tests
             int id = all[0].Id;
             CConfigInfo loaded = new CConfigInfo();
             Assert.True(loaded.Load(id));
-            Assert.Equal("Record'Days", loaded.Item);
+            Assert.Equal("'Record, days'", loaded.Item);
 
             loaded.Parameter = 60;
             loaded.Save();
@@ -131,13 +131,13 @@ namespace PelbeRia.Tests
             CDiskGroupDetail group = new CDiskGroupDetail();
             group.Group_index = 7;
             group.Group_space = 500;
-            group.Description = "Array O'Hara";
+            group.Description = "'Array, O'Hara'";
             group.Update_time = When;
             group.Save();
 
             CDiskGroupDetail loaded = new CDiskGroupDetail();
             Assert.True(loaded.Load(7));
-            Assert.Equal("Array O'Hara", loaded.Description);
+            Assert.Equal("'Array, O'Hara'", loaded.Description);
             loaded.Group_space = 800;
             loaded.Save();
             CDiskGroupDetails all = CDiskGroupDetail.LoadAll();
@@ -161,7 +161,7 @@ namespace PelbeRia.Tests
         {
             CDiskDetail disk = new CDiskDetail();
             disk.Group_index = 7;
-            disk.Disk_flag = "D'";
+            disk.Disk_flag = "'D, E'";
             disk.Disk_space = 250;
             disk.Update_time = When;
             disk.Save();
@@ -170,7 +170,7 @@ namespace PelbeRia.Tests
             int id = all[0].Id;
             CDiskDetail loaded = new CDiskDetail();
             Assert.True(loaded.Load(id));
-            Assert.Equal("D'", loaded.Disk_flag);
+            Assert.Equal("'D, E'", loaded.Disk_flag);
             loaded.Disk_space = 300;
             loaded.Save();
             Assert.Equal(300, CDiskDetail.LoadBySql("SELECT * FROM DiskDetail").Find(id).Disk_space);
@@ -191,7 +191,7 @@ namespace PelbeRia.Tests
         public void RecordPlanSaveLoadFindAndDelete()
         {
             CRecordPlan plan = new CRecordPlan();
-            plan.Plan_name = "Night's watch";
+            plan.Plan_name = "'Night, watch'";
             plan.Plan_type = 1;
             plan.Plan_1 = "0-6";
             plan.Update_time = When;
@@ -201,7 +201,7 @@ namespace PelbeRia.Tests
             int id = all[0].Id;
             CRecordPlan loaded = new CRecordPlan();
             Assert.True(loaded.Load(id));
-            Assert.Equal("Night's watch", loaded.Plan_name);
+            Assert.Equal("'Night, watch'", loaded.Plan_name);
             Assert.Equal("0-6", loaded.Plan_1);
             loaded.Plan_type = 2;
             loaded.Save();
@@ -223,7 +223,7 @@ namespace PelbeRia.Tests
         public void RemoteUsersSaveLoadFindAndDelete()
         {
             CRemoteUsers user = new CRemoteUsers();
-            user.User_name = "d'artagnan";
+            user.User_name = "'O'Shea, Pat'";
             user.User_passwd = "secret";
             user.Privilege = 3;
             user.Update_time = When;
@@ -233,7 +233,7 @@ namespace PelbeRia.Tests
             int id = all[0].Id;
             CRemoteUsers loaded = new CRemoteUsers();
             Assert.True(loaded.Load(id));
-            Assert.Equal("d'artagnan", loaded.User_name);
+            Assert.Equal("'O'Shea, Pat'", loaded.User_name);
             loaded.Privilege = 1;
             loaded.Save();
             Assert.Equal(1, CRemoteUsers.LoadBySql("SELECT * FROM RemoteUsers").Find(id).Privilege);
@@ -254,21 +254,21 @@ namespace PelbeRia.Tests
         public void TrainSerialSaveLoadFindAndDelete()
         {
             CTrainSerial serial = new CTrainSerial();
-            serial.Serial_num = "K'12,34";
+            serial.Serial_num = "'K12,34'";
             serial.Save();
 
             CTrainSerials all = CTrainSerial.LoadAll();
             int id = all[0].Id;
             CTrainSerial loaded = new CTrainSerial();
             Assert.True(loaded.Load(id));
-            Assert.Equal("K'12,34", loaded.Serial_num);
+            Assert.Equal("'K12,34'", loaded.Serial_num);
             loaded.Serial_num = "T56";
             loaded.Save();
             Assert.Equal("T56", CTrainSerial.LoadBySql("SELECT * FROM TrainSerial").Find(id).Serial_num);
             Assert.Equal(1, CTrainSerial.GetCount());
             Assert.True(CTrainSerial.Exists(id));
             Assert.Same(all[0], all.FindByOrder(all[0].AddedOrderNo));
-            foreach (CTrainSerial each in all) Assert.Equal("K'12,34", each.Serial_num);
+            foreach (CTrainSerial each in all) Assert.Equal("'K12,34'", each.Serial_num);
 
             loaded.IsDeleted = true;
             loaded.Save();
@@ -281,14 +281,14 @@ namespace PelbeRia.Tests
         [Fact]
         public void VideoFilesInfoSaveLoadFindAndDelete()
         {
-            CVideoFilesInfo video = NewVideo("cam'1.mp4", "10.1.1.5", When, When.AddMinutes(10));
+            CVideoFilesInfo video = NewVideo("'cam, 1.mp4'", "10.1.1.5", When, When.AddMinutes(10));
             video.Save();
 
             CVideoFilesInfos all = CVideoFilesInfo.LoadAll();
             int id = all[0].Id;
             CVideoFilesInfo loaded = new CVideoFilesInfo();
             Assert.True(loaded.Load(id));
-            Assert.Equal("cam'1.mp4", loaded.File_name);
+            Assert.Equal("'cam, 1.mp4'", loaded.File_name);
             Assert.Equal(When.AddMinutes(10), loaded.Stop_time);
             loaded.Flag = 1;
             loaded.Save();
@@ -312,7 +312,7 @@ namespace PelbeRia.Tests
             CCommandLog log = new CCommandLog();
             log.Execute_time = When;
             log.Command_type = 4;
-            log.Command_detail = "don't record";
+            log.Command_detail = "'snapshot, don't'";
             log.Client_ip = "10.1.1.9";
             log.Save();
 
@@ -320,7 +320,7 @@ namespace PelbeRia.Tests
             int id = all[0].Id;
             CCommandLog loaded = new CCommandLog();
             Assert.True(loaded.Load(id));
-            Assert.Equal("don't record", loaded.Command_detail);
+            Assert.Equal("'snapshot, don't'", loaded.Command_detail);
             Assert.Equal(When, loaded.Execute_time);
             loaded.Execute_result = 1;
             loaded.Save();
@@ -359,17 +359,53 @@ namespace PelbeRia.Tests
             Assert.Equal(new[] { "rtsp://10.1.1.1:554/files/a.mp4" },
                 CDeviceInfo.MediaUrlGetByBeginAndEnd("2026-12-14 11:00:00", "2026-12-14 12:00:00"));
             Assert.Equal(2, CDeviceInfo.MediaUrlGetByBeginAndEnd("2026-12-14 00:00:00", "2026-12-15 00:00:00").Length);
+            Assert.Equal(new[] { "rtsp://10.1.1.1:554/files/a.mp4" },
+                CDeviceInfo.MediaUrlGetByBeginAndEnd(When.Date.AddHours(11).ToString(), When.Date.AddHours(12).ToString()));
             Assert.Null(CDeviceInfo.MediaUrlGetByBeginAndEnd("2026-12-15 00:00:00", "2026-12-16 00:00:00"));
         }
 
         [Fact]
-        public void SaveRejectsValuesThatDoNotMatchTheFields()
+        public void SaveKeepsTextWithCommasApostrophesAndDates()
         {
             CDeviceInfo device = new CDeviceInfo();
-            device.Description = "left, right";
-            Exception error = Assert.Throws<Exception>(() => device.Save());
-            Assert.StartsWith("CDeviceInfoEntity.Save:", error.Message);
-            Assert.Equal(0, CDeviceInfo.GetCount());
+            device.Device_name = "'s-Hertogenbosch depot";
+            device.User_name = "O'Shea, Pat";
+            device.Device_type = When.ToString();
+            device.Description = "Gate 4, mast at St James'";
+            device.Save();
+
+            CDeviceInfo loaded = CDeviceInfo.LoadAll()[0];
+            loaded.Save();
+            loaded = CDeviceInfo.LoadAll()[0];
+            Assert.Equal(1, CDeviceInfo.GetCount());
+            Assert.Equal("'s-Hertogenbosch depot", loaded.Device_name);
+            Assert.Equal("O'Shea, Pat", loaded.User_name);
+            Assert.Equal(When.ToString(), loaded.Device_type);
+            Assert.Equal("Gate 4, mast at St James'", loaded.Description);
+        }
+
+        [Theory]
+        [InlineData(typeof(CDeviceInfos), typeof(CDeviceInfo))]
+        [InlineData(typeof(CChannelInfos), typeof(CChannelInfo))]
+        [InlineData(typeof(CConfigInfos), typeof(CConfigInfo))]
+        [InlineData(typeof(CDiskGroupDetails), typeof(CDiskGroupDetail))]
+        [InlineData(typeof(CDiskDetails), typeof(CDiskDetail))]
+        [InlineData(typeof(CRecordPlans), typeof(CRecordPlan))]
+        [InlineData(typeof(CRemoteUserss), typeof(CRemoteUsers))]
+        [InlineData(typeof(CTrainSerials), typeof(CTrainSerial))]
+        [InlineData(typeof(CVideoFilesInfos), typeof(CVideoFilesInfo))]
+        [InlineData(typeof(CCommandLogs), typeof(CCommandLog))]
+        public void CopiedItemsAreNumberedFromOne(Type collection, Type item)
+        {
+            Array items = Array.CreateInstance(item, 3);
+            for (int i = 0; i < 3; i++) items.SetValue(Activator.CreateInstance(item), i);
+            object copied = Activator.CreateInstance(collection, new object[] { items });
+            object added = Activator.CreateInstance(collection);
+            collection.GetMethod("AddRange", new[] { collection }).Invoke(added, new[] { copied });
+
+            foreach (object each in new[] { copied, added })
+                for (int i = 0; i < 3; i++)
+                    Assert.Same(items.GetValue(i), collection.GetMethod("FindByOrder").Invoke(each, new object[] { i + 1 }));
         }
 
         [Fact]
