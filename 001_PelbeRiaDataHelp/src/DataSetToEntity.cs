@@ -479,8 +479,10 @@ namespace PelbeRia.DataHelp
         {
             DataSet ds = new DataSet();
             ds = WS.AssertGroupByAssertGroupNameGet(StrName);
-            // Assumes the name matches at least one group; an empty result throws on Rows[0]. Only
-            // the first match is used.
+            // A name that matches no group gives that empty result; otherwise only the first match
+            // is used.
+            if (ds.Tables[0].Rows.Count == 0)
+                return ds;
             string assertGroupID = ds.Tables[0].Rows[0]["AssertGroupID"].ToString();
             // Clearing is immediately followed by reassigning ds to a new result, so the cleared
             // set is simply dropped.

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Data.OleDb;
 using System.Runtime.Serialization.Formatters.Binary;
 
 namespace Pelberia.Interface.DataAccess.Model
@@ -150,6 +151,7 @@ namespace Pelberia.Interface.DataAccess.Model
             _NewInstance.IsNewAdded = this.m_IsNewAdded;
             _NewInstance.IsDeleted = this.m_IsDeleted;
             _NewInstance.AddedOrderNo = this.m_AddedOrderNo;
+            _NewInstance.CallerLanguage = this.m_CallerLanguage;
 
 			return _NewInstance;
         }
@@ -206,7 +208,7 @@ namespace Pelberia.Interface.DataAccess.Model
                 {
                     Oops.Data.Access.Database.TableName = "ChannelInfo";
 					Oops.Data.Access.Database.Fields = "Device_id,Channel_name,Channel_num,Recordplan_id,Disk_group_index,Update_time,Description";
-					Oops.Data.Access.Database.Values = m_Device_id + ",'" + QuoteText(m_Channel_name) + "'," + m_Channel_num + "," + m_Recordplan_id + "," + m_Disk_group_index + "," + m_Update_time + ",'" + QuoteText(m_Description) + "'";
+					Oops.Data.Access.Database.Values = "@Device_id,@Channel_name,@Channel_num,@Recordplan_id,@Disk_group_index,@Update_time,@Description";
 					_Sql = Oops.Data.Access.Database.GetInsertSQLString();
                 }
                 
@@ -214,14 +216,21 @@ namespace Pelberia.Interface.DataAccess.Model
                 {
                     Oops.Data.Access.Database.TableName = "ChannelInfo";
 					Oops.Data.Access.Database.Fields = "Device_id,Channel_name,Channel_num,Recordplan_id,Disk_group_index,Update_time,Description";
-					Oops.Data.Access.Database.Values = m_Device_id + ",'" + QuoteText(m_Channel_name) + "'," + m_Channel_num + "," + m_Recordplan_id + "," + m_Disk_group_index + "," + m_Update_time + ",'" + QuoteText(m_Description) + "'";
+					Oops.Data.Access.Database.Values = "@Device_id,@Channel_name,@Channel_num,@Recordplan_id,@Disk_group_index,@Update_time,@Description";
 					Oops.Data.Access.Database.Filter = "ID=" + m_Id;
 					_Sql = Oops.Data.Access.Database.GetUpdateSQLString();
                 }
 
                 if (_SqlAction != "DELETE")
                 {
-                    Oops.Data.Access.Database.RunTextExecuteNonQuery(_Sql);
+                    Oops.Data.Access.Database.RunTextExecuteNonQuery(_Sql, SaveParams());
+                }
+
+                if (_SqlAction == "NEW")
+                {
+                    m_Id = Convert.ToInt32(Oops.Data.Access.Database.RunTextExecuteScalar("SELECT MAX(Id) FROM ChannelInfo"));
+                    m_NewCode = m_Id;
+                    m_IsNewAdded = false;
                 }
                 
 			}
@@ -234,9 +243,17 @@ namespace Pelberia.Interface.DataAccess.Model
             
         }
 
-        private static string QuoteText(string pValue)
+        private OleDbParameter[] SaveParams()
         {
-            return pValue == null ? string.Empty : pValue.Replace("'", "''");
+            return new OleDbParameter[] {
+                Oops.Data.Access.Database.MakeInParam("@Device_id", OleDbType.Integer, 4, m_Device_id),
+                Oops.Data.Access.Database.MakeInParam("@Channel_name", OleDbType.VarChar, 255, m_Channel_name),
+                Oops.Data.Access.Database.MakeInParam("@Channel_num", OleDbType.Integer, 4, m_Channel_num),
+                Oops.Data.Access.Database.MakeInParam("@Recordplan_id", OleDbType.Integer, 4, m_Recordplan_id),
+                Oops.Data.Access.Database.MakeInParam("@Disk_group_index", OleDbType.Integer, 4, m_Disk_group_index),
+                Oops.Data.Access.Database.MakeInParam("@Update_time", OleDbType.Date, 8, m_Update_time),
+                Oops.Data.Access.Database.MakeInParam("@Description", OleDbType.VarChar, 255, m_Description)
+            };
         }
 
         /// <summary>

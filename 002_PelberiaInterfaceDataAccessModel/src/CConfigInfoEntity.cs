@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Data.OleDb;
 using System.Runtime.Serialization.Formatters.Binary;
 
 namespace Pelberia.Interface.DataAccess.Model
@@ -110,6 +111,7 @@ namespace Pelberia.Interface.DataAccess.Model
             _NewInstance.IsNewAdded = this.m_IsNewAdded;
             _NewInstance.IsDeleted = this.m_IsDeleted;
             _NewInstance.AddedOrderNo = this.m_AddedOrderNo;
+            _NewInstance.CallerLanguage = this.m_CallerLanguage;
 
 			return _NewInstance;
         }
@@ -166,7 +168,7 @@ namespace Pelberia.Interface.DataAccess.Model
                 {
                     Oops.Data.Access.Database.TableName = "ConfigInfo";
 					Oops.Data.Access.Database.Fields = "Item,Parameter,Update_time";
-					Oops.Data.Access.Database.Values = "'" + QuoteText(m_Item) + "'," + m_Parameter + "," + m_Update_time;
+					Oops.Data.Access.Database.Values = "@Item,@Parameter,@Update_time";
 					_Sql = Oops.Data.Access.Database.GetInsertSQLString();
                 }
                 
@@ -174,14 +176,21 @@ namespace Pelberia.Interface.DataAccess.Model
                 {
                     Oops.Data.Access.Database.TableName = "ConfigInfo";
 					Oops.Data.Access.Database.Fields = "Item,Parameter,Update_time";
-					Oops.Data.Access.Database.Values = "'" + QuoteText(m_Item) + "'," + m_Parameter + "," + m_Update_time;
+					Oops.Data.Access.Database.Values = "@Item,@Parameter,@Update_time";
 					Oops.Data.Access.Database.Filter = "ID=" + m_Id;
 					_Sql = Oops.Data.Access.Database.GetUpdateSQLString();
                 }
 
                 if (_SqlAction != "DELETE")
                 {
-                    Oops.Data.Access.Database.RunTextExecuteNonQuery(_Sql);
+                    Oops.Data.Access.Database.RunTextExecuteNonQuery(_Sql, SaveParams());
+                }
+
+                if (_SqlAction == "NEW")
+                {
+                    m_Id = Convert.ToInt32(Oops.Data.Access.Database.RunTextExecuteScalar("SELECT MAX(Id) FROM ConfigInfo"));
+                    m_NewCode = m_Id;
+                    m_IsNewAdded = false;
                 }
                 
 			}
@@ -194,9 +203,13 @@ namespace Pelberia.Interface.DataAccess.Model
             
         }
 
-        private static string QuoteText(string pValue)
+        private OleDbParameter[] SaveParams()
         {
-            return pValue == null ? string.Empty : pValue.Replace("'", "''");
+            return new OleDbParameter[] {
+                Oops.Data.Access.Database.MakeInParam("@Item", OleDbType.VarChar, 255, m_Item),
+                Oops.Data.Access.Database.MakeInParam("@Parameter", OleDbType.Integer, 4, m_Parameter),
+                Oops.Data.Access.Database.MakeInParam("@Update_time", OleDbType.Date, 8, m_Update_time)
+            };
         }
 
         /// <summary>

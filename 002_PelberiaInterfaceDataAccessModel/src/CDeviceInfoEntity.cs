@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Data.OleDb;
 using System.Runtime.Serialization.Formatters.Binary;
 
 namespace Pelberia.Interface.DataAccess.Model
@@ -190,6 +191,7 @@ namespace Pelberia.Interface.DataAccess.Model
             _NewInstance.IsNewAdded = this.m_IsNewAdded;
             _NewInstance.IsDeleted = this.m_IsDeleted;
             _NewInstance.AddedOrderNo = this.m_AddedOrderNo;
+            _NewInstance.CallerLanguage = this.m_CallerLanguage;
 
 			return _NewInstance;
         }
@@ -246,7 +248,7 @@ namespace Pelberia.Interface.DataAccess.Model
                 {
                     Oops.Data.Access.Database.TableName = "DeviceInfo";
 					Oops.Data.Access.Database.Fields = "Device_name,Device_ip,Device_port,Device_type,User_name,User_password,Mss_ip,Mss_port,Update_time,Description,Use_mss";
-					Oops.Data.Access.Database.Values = "'" + QuoteText(m_Device_name) + "','" + QuoteText(m_Device_ip) + "'," + m_Device_port + ",'" + QuoteText(m_Device_type) + "','" + QuoteText(m_User_name) + "','" + QuoteText(m_User_password) + "','" + QuoteText(m_Mss_ip) + "'," + m_Mss_port + "," + m_Update_time + ",'" + QuoteText(m_Description) + "'," + m_Use_mss;
+					Oops.Data.Access.Database.Values = "@Device_name,@Device_ip,@Device_port,@Device_type,@User_name,@User_password,@Mss_ip,@Mss_port,@Update_time,@Description,@Use_mss";
 					_Sql = Oops.Data.Access.Database.GetInsertSQLString();
                 }
                 
@@ -254,14 +256,21 @@ namespace Pelberia.Interface.DataAccess.Model
                 {
                     Oops.Data.Access.Database.TableName = "DeviceInfo";
 					Oops.Data.Access.Database.Fields = "Device_name,Device_ip,Device_port,Device_type,User_name,User_password,Mss_ip,Mss_port,Update_time,Description,Use_mss";
-					Oops.Data.Access.Database.Values = "'" + QuoteText(m_Device_name) + "','" + QuoteText(m_Device_ip) + "'," + m_Device_port + ",'" + QuoteText(m_Device_type) + "','" + QuoteText(m_User_name) + "','" + QuoteText(m_User_password) + "','" + QuoteText(m_Mss_ip) + "'," + m_Mss_port + "," + m_Update_time + ",'" + QuoteText(m_Description) + "'," + m_Use_mss;
+					Oops.Data.Access.Database.Values = "@Device_name,@Device_ip,@Device_port,@Device_type,@User_name,@User_password,@Mss_ip,@Mss_port,@Update_time,@Description,@Use_mss";
 					Oops.Data.Access.Database.Filter = "ID=" + m_Id;
 					_Sql = Oops.Data.Access.Database.GetUpdateSQLString();
                 }
 
                 if (_SqlAction != "DELETE")
                 {
-                    Oops.Data.Access.Database.RunTextExecuteNonQuery(_Sql);
+                    Oops.Data.Access.Database.RunTextExecuteNonQuery(_Sql, SaveParams());
+                }
+
+                if (_SqlAction == "NEW")
+                {
+                    m_Id = Convert.ToInt32(Oops.Data.Access.Database.RunTextExecuteScalar("SELECT MAX(Id) FROM DeviceInfo"));
+                    m_NewCode = m_Id;
+                    m_IsNewAdded = false;
                 }
                 
 			}
@@ -274,9 +283,21 @@ namespace Pelberia.Interface.DataAccess.Model
             
         }
 
-        private static string QuoteText(string pValue)
+        private OleDbParameter[] SaveParams()
         {
-            return pValue == null ? string.Empty : pValue.Replace("'", "''");
+            return new OleDbParameter[] {
+                Oops.Data.Access.Database.MakeInParam("@Device_name", OleDbType.VarChar, 255, m_Device_name),
+                Oops.Data.Access.Database.MakeInParam("@Device_ip", OleDbType.VarChar, 255, m_Device_ip),
+                Oops.Data.Access.Database.MakeInParam("@Device_port", OleDbType.Integer, 4, m_Device_port),
+                Oops.Data.Access.Database.MakeInParam("@Device_type", OleDbType.VarChar, 255, m_Device_type),
+                Oops.Data.Access.Database.MakeInParam("@User_name", OleDbType.VarChar, 255, m_User_name),
+                Oops.Data.Access.Database.MakeInParam("@User_password", OleDbType.VarChar, 255, m_User_password),
+                Oops.Data.Access.Database.MakeInParam("@Mss_ip", OleDbType.VarChar, 255, m_Mss_ip),
+                Oops.Data.Access.Database.MakeInParam("@Mss_port", OleDbType.Integer, 4, m_Mss_port),
+                Oops.Data.Access.Database.MakeInParam("@Update_time", OleDbType.Date, 8, m_Update_time),
+                Oops.Data.Access.Database.MakeInParam("@Description", OleDbType.VarChar, 255, m_Description),
+                Oops.Data.Access.Database.MakeInParam("@Use_mss", OleDbType.Integer, 4, m_Use_mss)
+            };
         }
 
         /// <summary>

@@ -1,6 +1,7 @@
 using System;
 using Oops.Data.Access;
 using System.Data;
+using System.Data.OleDb;
 
 namespace Pelberia.Interface.DataAccess.Model
 {
@@ -181,6 +182,7 @@ namespace Pelberia.Interface.DataAccess.Model
             e.IsNewAdded = this.m_IsNewAdded;
             e.IsDeleted = this.m_IsDeleted;
             e.AddedOrderNo = this.m_AddedOrderNo;
+            e.CallerLanguage = this.m_CallerLanguage;
 
             return e;
         }
@@ -226,27 +228,29 @@ namespace Pelberia.Interface.DataAccess.Model
                     {
                         Database.TableName = "DiskGroupDetail";
                         Database.Fields = "Group_index,Group_space,Group_number,Cycwrite,Filesize,Update_time,Description";
-                        Database.Values = m_Group_index + "," + m_Group_space + "," + m_Group_number + "," + m_Cycwrite + "," + m_Filesize + "," + m_Update_time + ",'" + QuoteText(m_Description) + "'";
+                        Database.Values = "@Group_index,@Group_space,@Group_number,@Cycwrite,@Filesize,@Update_time,@Description";
 
 
 
 
                         sSql = Database.GetInsertSQLString();
 
-                        Database.RunTextExecuteNonQuery(sSql);
+                        Database.RunTextExecuteNonQuery(sSql, SaveParams());
+                        this.m_NewCode = this.m_Group_index;
+                        this.m_IsNewAdded = false;
                     }
                     if (sAction == "EDIT")
                     {
                         Database.TableName = "DiskGroupDetail";
                         Database.Fields = "Group_index,Group_space,Group_number,Cycwrite,Filesize,Update_time,Description";
-                        Database.Values = m_Group_index + "," + m_Group_space + "," + m_Group_number + "," + m_Cycwrite + "," + m_Filesize + "," + m_Update_time + ",'" + QuoteText(m_Description) + "'";
+                        Database.Values = "@Group_index,@Group_space,@Group_number,@Cycwrite,@Filesize,@Update_time,@Description";
 
 
                         Database.Filter = @"group_index=" + m_Group_index;
 
                         sSql = Database.GetUpdateSQLString();
 
-                        Database.RunTextExecuteNonQuery(sSql);
+                        Database.RunTextExecuteNonQuery(sSql, SaveParams());
                     }
                 }
 
@@ -259,9 +263,17 @@ namespace Pelberia.Interface.DataAccess.Model
             }
         }
      
-        private static string QuoteText(string pValue)
+        private OleDbParameter[] SaveParams()
         {
-            return pValue == null ? string.Empty : pValue.Replace("'", "''");
+            return new OleDbParameter[] {
+                Database.MakeInParam("@Group_index", OleDbType.Integer, 4, m_Group_index),
+                Database.MakeInParam("@Group_space", OleDbType.Integer, 4, m_Group_space),
+                Database.MakeInParam("@Group_number", OleDbType.Integer, 4, m_Group_number),
+                Database.MakeInParam("@Cycwrite", OleDbType.Integer, 4, m_Cycwrite),
+                Database.MakeInParam("@Filesize", OleDbType.Integer, 4, m_Filesize),
+                Database.MakeInParam("@Update_time", OleDbType.Date, 8, m_Update_time),
+                Database.MakeInParam("@Description", OleDbType.VarChar, 255, m_Description)
+            };
         }
 
         private void SetDefaultValue()

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Data.OleDb;
 
 namespace Pelberia.Interface.DataAccess.Model
 {
@@ -278,6 +279,7 @@ namespace Pelberia.Interface.DataAccess.Model
             objDestination.IsNewAdded = m_IsNewAdded;
             objDestination.IsDeleted = m_IsDeleted;
             objDestination.AddedOrderNo = m_AddedOrderNo;
+            objDestination.CallerLanguage = m_CallerLanguage;
 
             return objDestination;
         }
@@ -333,18 +335,7 @@ namespace Pelberia.Interface.DataAccess.Model
                     
                     Oops.Data.Access.Database.TableName = "RecordPlan";
                     Oops.Data.Access.Database.Fields = "Plan_name,Plan_type,Plan_1,Plan_2,Plan_3,Plan_4,Plan_5,Plan_6,Plan_7,Update_time,Description";
-					Oops.Data.Access.Database.Values =
-                        "'" + QuoteText(m_Plan_name) + "'," +
-                        m_Plan_type + "," +
-                        "'" + QuoteText(m_Plan_1) + "'," +
-                        "'" + QuoteText(m_Plan_2) + "'," +
-                        "'" + QuoteText(m_Plan_3) + "'," +
-                        "'" + QuoteText(m_Plan_4) + "'," +
-                        "'" + QuoteText(m_Plan_5) + "'," +
-                        "'" + QuoteText(m_Plan_6) + "'," +
-                        "'" + QuoteText(m_Plan_7) + "'," +
-                        m_Update_time + "," +
-                        "'" + QuoteText(m_Description) + "'";
+					Oops.Data.Access.Database.Values = "@Plan_name,@Plan_type,@Plan_1,@Plan_2,@Plan_3,@Plan_4,@Plan_5,@Plan_6,@Plan_7,@Update_time,@Description";
 
                     sSQL = Oops.Data.Access.Database.GetInsertSQLString();
                     
@@ -355,18 +346,7 @@ namespace Pelberia.Interface.DataAccess.Model
                     
                     Oops.Data.Access.Database.TableName = "RecordPlan";
                     Oops.Data.Access.Database.Fields = "Plan_name,Plan_type,Plan_1,Plan_2,Plan_3,Plan_4,Plan_5,Plan_6,Plan_7,Update_time,Description";
-					Oops.Data.Access.Database.Values =
-                        "'" + QuoteText(m_Plan_name) + "'," +
-                        m_Plan_type + "," +
-                        "'" + QuoteText(m_Plan_1) + "'," +
-                        "'" + QuoteText(m_Plan_2) + "'," +
-                        "'" + QuoteText(m_Plan_3) + "'," +
-                        "'" + QuoteText(m_Plan_4) + "'," +
-                        "'" + QuoteText(m_Plan_5) + "'," +
-                        "'" + QuoteText(m_Plan_6) + "'," +
-                        "'" + QuoteText(m_Plan_7) + "'," +
-                        m_Update_time + "," +
-                        "'" + QuoteText(m_Description) + "'";
+					Oops.Data.Access.Database.Values = "@Plan_name,@Plan_type,@Plan_1,@Plan_2,@Plan_3,@Plan_4,@Plan_5,@Plan_6,@Plan_7,@Update_time,@Description";
 
                     Oops.Data.Access.Database.Filter = "ID=" + m_Id;
 
@@ -374,15 +354,33 @@ namespace Pelberia.Interface.DataAccess.Model
 
                      
 				}
-                Oops.Data.Access.Database.RunTextExecuteNonQuery(sSQL);				
+                Oops.Data.Access.Database.RunTextExecuteNonQuery(sSQL, SaveParams());
+				if (sOperationCode=="NEW")
+				{
+					m_Id = Convert.ToInt32(Oops.Data.Access.Database.RunTextExecuteScalar("SELECT MAX(Id) FROM RecordPlan"));
+					m_NewCode = m_Id;
+					m_IsNewAdded = false;
+				}
 			}
 
 			return true;
 		}
 
-        private static string QuoteText(string pValue)
+        private OleDbParameter[] SaveParams()
         {
-            return pValue == null ? string.Empty : pValue.Replace("'", "''");
+            return new OleDbParameter[] {
+                Oops.Data.Access.Database.MakeInParam("@Plan_name", OleDbType.VarChar, 255, m_Plan_name),
+                Oops.Data.Access.Database.MakeInParam("@Plan_type", OleDbType.Integer, 4, m_Plan_type),
+                Oops.Data.Access.Database.MakeInParam("@Plan_1", OleDbType.VarChar, 255, m_Plan_1),
+                Oops.Data.Access.Database.MakeInParam("@Plan_2", OleDbType.VarChar, 255, m_Plan_2),
+                Oops.Data.Access.Database.MakeInParam("@Plan_3", OleDbType.VarChar, 255, m_Plan_3),
+                Oops.Data.Access.Database.MakeInParam("@Plan_4", OleDbType.VarChar, 255, m_Plan_4),
+                Oops.Data.Access.Database.MakeInParam("@Plan_5", OleDbType.VarChar, 255, m_Plan_5),
+                Oops.Data.Access.Database.MakeInParam("@Plan_6", OleDbType.VarChar, 255, m_Plan_6),
+                Oops.Data.Access.Database.MakeInParam("@Plan_7", OleDbType.VarChar, 255, m_Plan_7),
+                Oops.Data.Access.Database.MakeInParam("@Update_time", OleDbType.Date, 8, m_Update_time),
+                Oops.Data.Access.Database.MakeInParam("@Description", OleDbType.VarChar, 255, m_Description)
+            };
         }
 
         private void SetDefaultValue()

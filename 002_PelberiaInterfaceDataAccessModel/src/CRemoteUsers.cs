@@ -1,6 +1,7 @@
 using System;
 using Oops.Data.Access;
 using System.Data;
+using System.Data.OleDb;
 using System.Data.SqlClient;
 using System.Collections;
 
@@ -107,6 +108,7 @@ namespace Pelberia.Interface.DataAccess.Model
 			 _cCRemoteUsersEntity.IsNewAdded = this.m_IsNewAdded;
 			 _cCRemoteUsersEntity.IsDeleted = this.m_IsDeleted;
 			 _cCRemoteUsersEntity.AddedOrderNo = this.m_AddedOrderNo;
+			 _cCRemoteUsersEntity.CallerLanguage = this.m_CallerLanguage;
 			 return _cCRemoteUsersEntity;
 		}
 		
@@ -150,8 +152,7 @@ namespace Pelberia.Interface.DataAccess.Model
                         Database.TableName = "RemoteUsers";
                         Database.Fields = "User_name,User_passwd,Privilege,Update_time";   
 											
-                        Database.Values = "'" + QuoteText(m_User_name) + "','" + QuoteText(m_User_passwd) + "'," + 
-                                m_Privilege + "," + m_Update_time;
+                        Database.Values = "@User_name,@User_passwd,@Privilege,@Update_time";
 
                         strSql = Database.GetInsertSQLString();
 					}				
@@ -161,22 +162,32 @@ namespace Pelberia.Interface.DataAccess.Model
                         Database.TableName = "RemoteUsers";
                         
                         Database.Fields = "User_name,User_passwd,Privilege,Update_time"; 
-                        Database.Values = "'" + QuoteText(m_User_name) + "','" + QuoteText(m_User_passwd) + "'," + 
-                                m_Privilege + "," + m_Update_time;
+                        Database.Values = "@User_name,@User_passwd,@Privilege,@Update_time";
 
                         Database.Filter = "ID=" + m_Id + "";
                         
                         strSql = Database.GetUpdateSQLString();
 					}
 
-                    Database.RunTextExecuteNonQuery(strSql);
+                    Database.RunTextExecuteNonQuery(strSql, SaveParams());
+                    if (sSaveType == "NEW")
+                    {
+                        m_Id = Convert.ToInt32(Database.RunTextExecuteScalar("SELECT MAX(Id) FROM RemoteUsers"));
+                        m_NewCode = m_Id;
+                        m_IsNewAdded = false;
+                    }
 				}
 			return true;
 		}
 		
-		private static string QuoteText(string pValue)
+		private OleDbParameter[] SaveParams()
 		{
-			return pValue == null ? string.Empty : pValue.Replace("'", "''");
+			return new OleDbParameter[] {
+				Database.MakeInParam("@User_name", OleDbType.VarChar, 255, m_User_name),
+				Database.MakeInParam("@User_passwd", OleDbType.VarChar, 255, m_User_passwd),
+				Database.MakeInParam("@Privilege", OleDbType.Integer, 4, m_Privilege),
+				Database.MakeInParam("@Update_time", OleDbType.Date, 8, m_Update_time)
+			};
 		}
 
 		private void SetDefaultValue()

@@ -1,6 +1,7 @@
 using System;
 using Oops.Data.Access;
 using System.Data;
+using System.Data.OleDb;
 
 namespace Pelberia.Interface.DataAccess.Model
 {
@@ -121,6 +122,7 @@ namespace Pelberia.Interface.DataAccess.Model
             e.IsNewAdded = this.m_IsNewAdded;
             e.IsDeleted = this.m_IsDeleted;
             e.AddedOrderNo = this.m_AddedOrderNo;
+            e.CallerLanguage = this.m_CallerLanguage;
 
             return e;
         }
@@ -163,7 +165,7 @@ namespace Pelberia.Interface.DataAccess.Model
                 {
                     Database.TableName = "TrainSerial";
                     Database.Fields = "serial_num";
-                    Database.Values = "'" + QuoteText(m_Serial_num) + "'";
+                    Database.Values = "@Serial_num";
 
 
                     sSql = Database.GetInsertSQLString();
@@ -172,7 +174,7 @@ namespace Pelberia.Interface.DataAccess.Model
                 {
                     Database.TableName = "TrainSerial";
                     Database.Fields = "serial_num";
-                    Database.Values = "'" + QuoteText(m_Serial_num) + "'";
+                    Database.Values = "@Serial_num";
 
 
                     Database.Filter = @"ID=" + m_Id;
@@ -182,13 +184,21 @@ namespace Pelberia.Interface.DataAccess.Model
 
                 
             }
-            Database.RunTextExecuteNonQuery(sSql);
+            Database.RunTextExecuteNonQuery(sSql, SaveParams());
+            if (sAction == "NEW")
+            {
+                this.m_Id = Convert.ToInt32(Database.RunTextExecuteScalar("SELECT MAX(Id) FROM TrainSerial"));
+                this.m_NewCode = this.m_Id;
+                this.m_IsNewAdded = false;
+            }
             return true;
         }
 
-        private static string QuoteText(string pValue)
+        private OleDbParameter[] SaveParams()
         {
-            return pValue == null ? string.Empty : pValue.Replace("'", "''");
+            return new OleDbParameter[] {
+                Database.MakeInParam("@Serial_num", OleDbType.VarChar, 255, m_Serial_num)
+            };
         }
 
         private void SetDefaultValue()

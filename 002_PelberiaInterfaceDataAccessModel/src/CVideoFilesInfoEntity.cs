@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Data.OleDb;
 
 namespace Pelberia.Interface.DataAccess.Model
 {
@@ -278,6 +279,7 @@ namespace Pelberia.Interface.DataAccess.Model
             objDestination.IsNewAdded = m_IsNewAdded;
             objDestination.IsDeleted = m_IsDeleted;
             objDestination.AddedOrderNo = m_AddedOrderNo;
+            objDestination.CallerLanguage = m_CallerLanguage;
 
             return objDestination;
         }
@@ -333,18 +335,7 @@ namespace Pelberia.Interface.DataAccess.Model
                     
                     Oops.Data.Access.Database.TableName = "VideoFilesInfo";
                     Oops.Data.Access.Database.Fields = "File_name,File_path,Record_id,Dvr_ip,Dvr_port,Dvr_channel,Start_time,Stop_time,Total_time,Flag,Description";
-					Oops.Data.Access.Database.Values =
-                        "'" + QuoteText(m_File_name) + "'," +
-                        "'" + QuoteText(m_File_path) + "'," +
-                        "'" + QuoteText(m_Record_id) + "'," +
-                        "'" + QuoteText(m_Dvr_ip) + "'," +
-                        m_Dvr_port + "," +
-                        m_Dvr_channel + "," +
-                        m_Start_time + "," +
-                        m_Stop_time + "," +
-                        m_Total_time + "," +
-                        m_Flag + "," +
-                        "'" + QuoteText(m_Description) + "'";
+					Oops.Data.Access.Database.Values = "@File_name,@File_path,@Record_id,@Dvr_ip,@Dvr_port,@Dvr_channel,@Start_time,@Stop_time,@Total_time,@Flag,@Description";
 
                     sSQL = Oops.Data.Access.Database.GetInsertSQLString();
                     
@@ -355,18 +346,7 @@ namespace Pelberia.Interface.DataAccess.Model
                     
                     Oops.Data.Access.Database.TableName = "VideoFilesInfo";
                     Oops.Data.Access.Database.Fields = "File_name,File_path,Record_id,Dvr_ip,Dvr_port,Dvr_channel,Start_time,Stop_time,Total_time,Flag,Description";
-					Oops.Data.Access.Database.Values =
-                        "'" + QuoteText(m_File_name) + "'," +
-                        "'" + QuoteText(m_File_path) + "'," +
-                        "'" + QuoteText(m_Record_id) + "'," +
-                        "'" + QuoteText(m_Dvr_ip) + "'," +
-                        m_Dvr_port + "," +
-                        m_Dvr_channel + "," +
-                        m_Start_time + "," +
-                        m_Stop_time + "," +
-                        m_Total_time + "," +
-                        m_Flag + "," +
-                        "'" + QuoteText(m_Description) + "'";
+					Oops.Data.Access.Database.Values = "@File_name,@File_path,@Record_id,@Dvr_ip,@Dvr_port,@Dvr_channel,@Start_time,@Stop_time,@Total_time,@Flag,@Description";
 
                     Oops.Data.Access.Database.Filter = "ID=" + m_Id;
 
@@ -374,15 +354,33 @@ namespace Pelberia.Interface.DataAccess.Model
 
                      
 				}
-                Oops.Data.Access.Database.RunTextExecuteNonQuery(sSQL);				
+                Oops.Data.Access.Database.RunTextExecuteNonQuery(sSQL, SaveParams());
+				if (sOperationCode=="NEW")
+				{
+					m_Id = Convert.ToInt32(Oops.Data.Access.Database.RunTextExecuteScalar("SELECT MAX(Id) FROM VideoFilesInfo"));
+					m_NewCode = m_Id;
+					m_IsNewAdded = false;
+				}
 			}
 
 			return true;
 		}
 
-        private static string QuoteText(string pValue)
+        private OleDbParameter[] SaveParams()
         {
-            return pValue == null ? string.Empty : pValue.Replace("'", "''");
+            return new OleDbParameter[] {
+                Oops.Data.Access.Database.MakeInParam("@File_name", OleDbType.VarChar, 255, m_File_name),
+                Oops.Data.Access.Database.MakeInParam("@File_path", OleDbType.VarChar, 255, m_File_path),
+                Oops.Data.Access.Database.MakeInParam("@Record_id", OleDbType.VarChar, 255, m_Record_id),
+                Oops.Data.Access.Database.MakeInParam("@Dvr_ip", OleDbType.VarChar, 255, m_Dvr_ip),
+                Oops.Data.Access.Database.MakeInParam("@Dvr_port", OleDbType.Integer, 4, m_Dvr_port),
+                Oops.Data.Access.Database.MakeInParam("@Dvr_channel", OleDbType.Integer, 4, m_Dvr_channel),
+                Oops.Data.Access.Database.MakeInParam("@Start_time", OleDbType.Date, 8, m_Start_time),
+                Oops.Data.Access.Database.MakeInParam("@Stop_time", OleDbType.Date, 8, m_Stop_time),
+                Oops.Data.Access.Database.MakeInParam("@Total_time", OleDbType.Integer, 4, m_Total_time),
+                Oops.Data.Access.Database.MakeInParam("@Flag", OleDbType.Integer, 4, m_Flag),
+                Oops.Data.Access.Database.MakeInParam("@Description", OleDbType.VarChar, 255, m_Description)
+            };
         }
 
         private void SetDefaultValue()

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Data.OleDb;
 using Oops.Data.Access;
 using PelbeRiaDal;
 namespace Pelberia.Interface.DataAccess.Model
@@ -148,6 +149,7 @@ namespace Pelberia.Interface.DataAccess.Model
 			CCommandLogEntityCopy.IsNewAdded = this.m_IsNewAdded;
 			CCommandLogEntityCopy.IsDeleted = this.m_IsDeleted;
 			CCommandLogEntityCopy.AddedOrderNo = this.m_AddedOrderNo;
+			CCommandLogEntityCopy.CallerLanguage = this.m_CallerLanguage;
 			return CCommandLogEntityCopy;
 		}//end Copy		
 		
@@ -191,39 +193,40 @@ namespace Pelberia.Interface.DataAccess.Model
 				{
 					Database.TableName = "CommandLog";
 					Database.Fields    = "Execute_time,Command_type,Command_detail,Client_ip,Execute_result,Result_detail";
-					Database.Values    = "" 
-						+ this.m_Execute_time + ","
-						+ this.m_Command_type + ","
-						+ "'" + QuoteText(this.m_Command_detail) + "',"
-						+ "'" + QuoteText(this.m_Client_ip) + "',"
-						+ this.m_Execute_result + ","
-						+ "'" + QuoteText(this.m_Result_detail) + "'";
+					Database.Values    = "@Execute_time,@Command_type,@Command_detail,@Client_ip,@Execute_result,@Result_detail";
 					sSQL = Database.GetInsertSQLString();
 				}
 				else if(pSaveMode=="EDIT")
 				{
 					Database.TableName = "CommandLog";
 					Database.Fields    = "Execute_time,Command_type,Command_detail,Client_ip,Execute_result,Result_detail";
-					Database.Values    = "" 
-							+ this.m_Execute_time + ","
-							+ this.m_Command_type + ","
-							+ "'" + QuoteText(this.m_Command_detail) + "',"
-							+ "'" + QuoteText(this.m_Client_ip) + "',"
-							+ this.m_Execute_result + ","
-							+ "'" + QuoteText(this.m_Result_detail) + "'";
+					Database.Values    = "@Execute_time,@Command_type,@Command_detail,@Client_ip,@Execute_result,@Result_detail";
 					Database.Filter = "ID=" + this.m_Id;
 					sSQL = Database.GetUpdateSQLString();
 				}
 				
-				Database.RunTextExecuteNonQuery(sSQL);
+				Database.RunTextExecuteNonQuery(sSQL, SaveParams());
+				if(pSaveMode=="NEW")
+				{
+					this.m_Id = Convert.ToInt32(Database.RunTextExecuteScalar("SELECT MAX(Id) FROM CommandLog"));
+					this.m_NewCode = this.m_Id;
+					this.m_IsNewAdded = false;
+				}
 			}
 			return true;
 		}
 
 
-		private static string QuoteText(string pValue)
+		private OleDbParameter[] SaveParams()
 		{
-			return pValue == null ? string.Empty : pValue.Replace("'", "''");
+			return new OleDbParameter[] {
+				Database.MakeInParam("@Execute_time", OleDbType.Date, 8, m_Execute_time),
+				Database.MakeInParam("@Command_type", OleDbType.Integer, 4, m_Command_type),
+				Database.MakeInParam("@Command_detail", OleDbType.VarChar, 255, m_Command_detail),
+				Database.MakeInParam("@Client_ip", OleDbType.VarChar, 255, m_Client_ip),
+				Database.MakeInParam("@Execute_result", OleDbType.Integer, 4, m_Execute_result),
+				Database.MakeInParam("@Result_detail", OleDbType.VarChar, 255, m_Result_detail)
+			};
 		}
 
 		/// <summary>

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Data.OleDb;
 using Oops.Data.Access;
 using PelbeRiaDal;
 namespace Pelberia.Interface.DataAccess.Model
@@ -137,6 +138,7 @@ namespace Pelberia.Interface.DataAccess.Model
 			CDiskDetailEntityCopy.IsNewAdded = this.m_IsNewAdded;
 			CDiskDetailEntityCopy.IsDeleted = this.m_IsDeleted;
 			CDiskDetailEntityCopy.AddedOrderNo = this.m_AddedOrderNo;
+			CDiskDetailEntityCopy.CallerLanguage = this.m_CallerLanguage;
 			return CDiskDetailEntityCopy;
 		}//end Copy		
 		
@@ -182,28 +184,24 @@ namespace Pelberia.Interface.DataAccess.Model
 					{
 						Database.TableName = "DiskDetail";
 						Database.Fields    = "Group_index,Disk_flag,Disk_space,Update_time,Description";
-						Database.Values    = "" 
-							+ this.m_Group_index + ","
-							+ "'" + QuoteText(this.m_Disk_flag) + "',"
-							+ this.m_Disk_space + ","
-							+ this.m_Update_time + ","
-							+ "'" + QuoteText(this.m_Description) + "'";
+						Database.Values    = "@Group_index,@Disk_flag,@Disk_space,@Update_time,@Description";
 						sSQL = Database.GetInsertSQLString();
 					}
 					else if(pSaveMode=="EDIT")
 					{
 						Database.TableName = "DiskDetail";
 						Database.Fields    = "Group_index,Disk_flag,Disk_space,Update_time,Description";
-						Database.Values    = "" 
-							+ this.m_Group_index + ","
-							+ "'" + QuoteText(this.m_Disk_flag) + "',"
-							+ this.m_Disk_space + ","
-							+ this.m_Update_time + ","
-							+ "'" + QuoteText(this.m_Description) + "'";
+						Database.Values    = "@Group_index,@Disk_flag,@Disk_space,@Update_time,@Description";
 						Database.Filter = "ID=" + this.m_Id;
 						sSQL = Database.GetUpdateSQLString();
 					}
-					Database.RunTextExecuteNonQuery(sSQL);
+					Database.RunTextExecuteNonQuery(sSQL, SaveParams());
+					if(pSaveMode=="NEW")
+					{
+						this.m_Id = Convert.ToInt32(Database.RunTextExecuteScalar("SELECT MAX(Id) FROM DiskDetail"));
+						this.m_NewCode = this.m_Id;
+						this.m_IsNewAdded = false;
+					}
 				}
 				
 				return true;
@@ -213,9 +211,15 @@ namespace Pelberia.Interface.DataAccess.Model
 				throw new Exception( ClassName + ".Save:" + ex.Message);
 			}
 		}
-		private static string QuoteText(string pValue)
+		private OleDbParameter[] SaveParams()
 		{
-			return pValue == null ? string.Empty : pValue.Replace("'", "''");
+			return new OleDbParameter[] {
+				Database.MakeInParam("@Group_index", OleDbType.Integer, 4, m_Group_index),
+				Database.MakeInParam("@Disk_flag", OleDbType.VarChar, 255, m_Disk_flag),
+				Database.MakeInParam("@Disk_space", OleDbType.Integer, 4, m_Disk_space),
+				Database.MakeInParam("@Update_time", OleDbType.Date, 8, m_Update_time),
+				Database.MakeInParam("@Description", OleDbType.VarChar, 255, m_Description)
+			};
 		}
 
 		/// <summary>

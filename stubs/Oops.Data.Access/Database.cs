@@ -46,7 +46,8 @@ namespace Oops.Data.Access
 		public static string Fields { get; set; }
 
 		/// <summary>
-		/// The values of Fields joined by ",", each either plain or already a quoted '...' literal.
+		/// The values of Fields joined by ",", each either plain, already a quoted '...' literal or
+		/// the @name of a parameter given to RunTextExecuteNonQuery.
 		/// </summary>
 		public static string Values { get; set; }
 
@@ -85,7 +86,7 @@ namespace Oops.Data.Access
 			SqliteConnection conn = Open();
 			try
 			{
-				return Command(conn, psSql, null).ExecuteReader(CommandBehavior.CloseConnection);
+				return Command(conn, psSql, null, false).ExecuteReader(CommandBehavior.CloseConnection);
 			}
 			catch
 			{
@@ -101,15 +102,23 @@ namespace Oops.Data.Access
 		{
 			using (SqliteConnection conn = Open())
 			{
-				return Command(conn, psSql, null).ExecuteScalar();
+				return Command(conn, psSql, null, false).ExecuteScalar();
 			}
 		}
 
 		public static int RunTextExecuteNonQuery(string psSql)
 		{
+			return RunTextExecuteNonQuery(psSql, null);
+		}
+
+		/// <summary>
+		/// Runs the statement with the parameters made by MakeInParam bound by name.
+		/// </summary>
+		public static int RunTextExecuteNonQuery(string psSql, OleDbParameter[] prams)
+		{
 			using (SqliteConnection conn = Open())
 			{
-				return Command(conn, psSql, null).ExecuteNonQuery();
+				return Command(conn, psSql, prams, false).ExecuteNonQuery();
 			}
 		}
 
@@ -122,7 +131,7 @@ namespace Oops.Data.Access
 			DataSet ds = new DataSet();
 			DataTable table = ds.Tables.Add();
 			using (SqliteConnection conn = Open())
-			using (SqliteDataReader reader = Command(conn, psSql, prams).ExecuteReader())
+			using (SqliteDataReader reader = Command(conn, psSql, prams, true).ExecuteReader())
 			{
 				for (int i = 0; i < reader.FieldCount; i++)
 				{
@@ -155,7 +164,12 @@ namespace Oops.Data.Access
 			return conn;
 		}
 
-		private static SqliteCommand Command(SqliteConnection conn, string psSql, OleDbParameter[] prams)
+		/// <summary>
+		/// With datesAsSortableText (a query, which compares date columns with string parameters),
+		/// a string in the culture's date form is bound as sortable text; a statement that writes
+		/// stores its strings as given.
+		/// </summary>
+		private static SqliteCommand Command(SqliteConnection conn, string psSql, OleDbParameter[] prams, bool datesAsSortableText)
 		{
 			SqliteCommand cmd = conn.CreateCommand();
 			cmd.CommandText = psSql;
@@ -164,7 +178,7 @@ namespace Oops.Data.Access
 				foreach (OleDbParameter param in prams)
 				{
 					Tuple<string, object> pair = m_Parameters.GetValue(param, p => { throw new ArgumentException("Parameter not made by MakeInParam."); });
-					object value = pair.Item2 is string ? SortableDate((string)pair.Item2) : pair.Item2;
+					object value = datesAsSortableText && pair.Item2 is string ? SortableDate((string)pair.Item2) : pair.Item2;
 					cmd.Parameters.AddWithValue(pair.Item1, value ?? DBNull.Value);
 				}
 			}
@@ -174,7 +188,7 @@ namespace Oops.Data.Access
 		/// <summary>
 		/// Values as SQL literals, one for each of Fields. With one field the whole of Values is
 		/// its value; otherwise Values is split on ",", a quoted literal that contained a comma is
-		/// joined again, and every piece that is not a quoted literal yet is quoted.
+		/// joined again, and every piece that is neither a quoted literal nor a @name is quoted.
 		/// </summary>
 		private static string[] SqlValues()
 		{
@@ -221,7 +235,7 @@ namespace Oops.Data.Access
 
 		private static string Literal(string piece)
 		{
-			if (IsLiteral(piece))
+			if (IsLiteral(piece) || piece.StartsWith("@"))
 			{
 				return piece;
 			}

@@ -142,7 +142,7 @@ namespace PelbeRia.Tests
             Assert.Null(DataSetToEntity.AssertInfoGetByAssertName("No Such Camera").AssertID);
             Assert.Null(DataSetToEntity.AssertInfoGetByNID("D1", "Audio").AssertID);
             Assert.Empty(DataSetToEntity.DataAssertGetByGroupID("9"));
-            Assert.Throws<IndexOutOfRangeException>(() => DataSetToEntity.CameraNameListByAreaNameGet("Nowhere"));
+            Assert.Empty(DataSetToEntity.CameraNameListByAreaNameGet("Nowhere").Tables[0].Rows);
         }
 
         [Fact]

@@ -33,9 +33,11 @@ namespace PelbeRia.Tests
             device.Device_port = 8000;
             device.Update_time = When;
             Assert.True(device.Save());
+            device.Save();
 
             CDeviceInfos all = CDeviceInfo.LoadAll();
             int id = all[0].Id;
+            Assert.Equal(id, device.Id);
             CDeviceInfo loaded = new CDeviceInfo();
             Assert.True(loaded.Load(id));
             Assert.Equal("Gate O'Neil", loaded.Device_name);
@@ -55,7 +57,7 @@ namespace PelbeRia.Tests
             loaded.Save();
             Assert.False(CDeviceInfo.Exists(id));
             Assert.False(new CDeviceInfo().Load(id));
-            device.Save();
+            new CDeviceInfo().Save();
             CDeviceInfo.Delete(CDeviceInfo.LoadAll()[0].Id);
             Assert.Equal(0, CDeviceInfo.GetCount());
         }
@@ -70,9 +72,11 @@ namespace PelbeRia.Tests
             channel.Description = "it's 'quoted'";
             channel.Update_time = When;
             channel.Save();
+            channel.Save();
 
             CChannelInfos all = CChannelInfo.LoadAll();
             int id = all[0].Id;
+            Assert.Equal(id, channel.Id);
             CChannelInfo loaded = new CChannelInfo();
             Assert.True(loaded.Load(id));
             Assert.Equal("Yard, east", loaded.Channel_name);
@@ -89,7 +93,7 @@ namespace PelbeRia.Tests
             loaded.IsDeleted = true;
             loaded.Save();
             Assert.False(CChannelInfo.Exists(id));
-            channel.Save();
+            new CChannelInfo().Save();
             CChannelInfo.Delete(CChannelInfo.LoadAll()[0].Id);
             Assert.Equal(0, CChannelInfo.GetCount());
         }
@@ -102,9 +106,11 @@ namespace PelbeRia.Tests
             config.Parameter = 30;
             config.Update_time = When;
             config.Save();
+            config.Save();
 
             CConfigInfos all = CConfigInfo.LoadAll();
             int id = all[0].Id;
+            Assert.Equal(id, config.Id);
             CConfigInfo loaded = new CConfigInfo();
             Assert.True(loaded.Load(id));
             Assert.Equal("'Record, days'", loaded.Item);
@@ -120,7 +126,7 @@ namespace PelbeRia.Tests
             loaded.IsDeleted = true;
             loaded.Save();
             Assert.False(CConfigInfo.Exists(id));
-            config.Save();
+            new CConfigInfo().Save();
             CConfigInfo.Delete(CConfigInfo.LoadAll()[0].Id);
             Assert.Equal(0, CConfigInfo.GetCount());
         }
@@ -133,6 +139,7 @@ namespace PelbeRia.Tests
             group.Group_space = 500;
             group.Description = "'Array, O'Hara'";
             group.Update_time = When;
+            group.Save();
             group.Save();
 
             CDiskGroupDetail loaded = new CDiskGroupDetail();
@@ -151,6 +158,7 @@ namespace PelbeRia.Tests
             loaded.IsDeleted = true;
             loaded.Save();
             Assert.False(CDiskGroupDetail.Exists(7));
+            group.IsNewAdded = true;
             group.Save();
             CDiskGroupDetail.Delete(7);
             Assert.Equal(0, CDiskGroupDetail.GetCount());
@@ -165,9 +173,11 @@ namespace PelbeRia.Tests
             disk.Disk_space = 250;
             disk.Update_time = When;
             disk.Save();
+            disk.Save();
 
             CDiskDetails all = CDiskDetail.LoadAll();
             int id = all[0].Id;
+            Assert.Equal(id, disk.Id);
             CDiskDetail loaded = new CDiskDetail();
             Assert.True(loaded.Load(id));
             Assert.Equal("'D, E'", loaded.Disk_flag);
@@ -182,7 +192,7 @@ namespace PelbeRia.Tests
             loaded.IsDeleted = true;
             loaded.Save();
             Assert.False(CDiskDetail.Exists(id));
-            disk.Save();
+            new CDiskDetail().Save();
             CDiskDetail.Delete(CDiskDetail.LoadAll()[0].Id);
             Assert.Equal(0, CDiskDetail.GetCount());
         }
@@ -196,9 +206,11 @@ namespace PelbeRia.Tests
             plan.Plan_1 = "0-6";
             plan.Update_time = When;
             plan.Save();
+            plan.Save();
 
             CRecordPlans all = CRecordPlan.LoadAll();
             int id = all[0].Id;
+            Assert.Equal(id, plan.Id);
             CRecordPlan loaded = new CRecordPlan();
             Assert.True(loaded.Load(id));
             Assert.Equal("'Night, watch'", loaded.Plan_name);
@@ -214,7 +226,7 @@ namespace PelbeRia.Tests
             loaded.IsDeleted = true;
             loaded.Save();
             Assert.False(CRecordPlan.Exists(id));
-            plan.Save();
+            new CRecordPlan().Save();
             CRecordPlan.Delete(new CDAL(), CRecordPlan.LoadAll()[0].Id);
             Assert.Equal(0, CRecordPlan.GetCount());
         }
@@ -228,9 +240,11 @@ namespace PelbeRia.Tests
             user.Privilege = 3;
             user.Update_time = When;
             user.Save();
+            user.Save();
 
             CRemoteUserss all = CRemoteUsers.LoadAll();
             int id = all[0].Id;
+            Assert.Equal(id, user.Id);
             CRemoteUsers loaded = new CRemoteUsers();
             Assert.True(loaded.Load(id));
             Assert.Equal("'O'Shea, Pat'", loaded.User_name);
@@ -245,7 +259,7 @@ namespace PelbeRia.Tests
             loaded.IsDeleted = true;
             loaded.Save();
             Assert.False(CRemoteUsers.Exists(id));
-            user.Save();
+            new CRemoteUsers().Save();
             CRemoteUsers.Delete(CRemoteUsers.LoadAll()[0].Id);
             Assert.Equal(0, CRemoteUsers.GetCount());
         }
@@ -256,9 +270,11 @@ namespace PelbeRia.Tests
             CTrainSerial serial = new CTrainSerial();
             serial.Serial_num = "'K12,34'";
             serial.Save();
+            serial.Save();
 
             CTrainSerials all = CTrainSerial.LoadAll();
             int id = all[0].Id;
+            Assert.Equal(id, serial.Id);
             CTrainSerial loaded = new CTrainSerial();
             Assert.True(loaded.Load(id));
             Assert.Equal("'K12,34'", loaded.Serial_num);
@@ -273,7 +289,7 @@ namespace PelbeRia.Tests
             loaded.IsDeleted = true;
             loaded.Save();
             Assert.False(CTrainSerial.Exists(id));
-            serial.Save();
+            new CTrainSerial().Save();
             CTrainSerial.Delete(CTrainSerial.LoadAll()[0].Id);
             Assert.Equal(0, CTrainSerial.GetCount());
         }
@@ -283,9 +299,11 @@ namespace PelbeRia.Tests
         {
             CVideoFilesInfo video = NewVideo("'cam, 1.mp4'", "10.1.1.5", When, When.AddMinutes(10));
             video.Save();
+            video.Save();
 
             CVideoFilesInfos all = CVideoFilesInfo.LoadAll();
             int id = all[0].Id;
+            Assert.Equal(id, video.Id);
             CVideoFilesInfo loaded = new CVideoFilesInfo();
             Assert.True(loaded.Load(id));
             Assert.Equal("'cam, 1.mp4'", loaded.File_name);
@@ -301,7 +319,7 @@ namespace PelbeRia.Tests
             loaded.IsDeleted = true;
             loaded.Save();
             Assert.False(CVideoFilesInfo.Exists(id));
-            video.Save();
+            new CVideoFilesInfo().Save();
             CVideoFilesInfo.Delete(CVideoFilesInfo.LoadAll()[0].Id);
             Assert.Equal(0, CVideoFilesInfo.GetCount());
         }
@@ -315,9 +333,11 @@ namespace PelbeRia.Tests
             log.Command_detail = "'snapshot, don't'";
             log.Client_ip = "10.1.1.9";
             log.Save();
+            log.Save();
 
             CCommandLogs all = CCommandLog.LoadAll();
             int id = all[0].Id;
+            Assert.Equal(id, log.Id);
             CCommandLog loaded = new CCommandLog();
             Assert.True(loaded.Load(id));
             Assert.Equal("'snapshot, don't'", loaded.Command_detail);
@@ -333,7 +353,7 @@ namespace PelbeRia.Tests
             loaded.IsDeleted = true;
             loaded.Save();
             Assert.False(CCommandLog.Exists(id));
-            log.Save();
+            new CCommandLog().Save();
             CCommandLog.Delete(CCommandLog.LoadAll()[0].Id);
             Assert.Equal(0, CCommandLog.GetCount());
         }
