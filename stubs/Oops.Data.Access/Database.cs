@@ -2,7 +2,6 @@
 // available here: the same static members, handing the work on to SQLite (Microsoft.Data.Sqlite)
 // instead of an Access database through Jet OLE DB.
 using System;
-using System.Collections.Generic;
 using System.Configuration;
 using System.Data;
 using System.Data.Common;
@@ -46,8 +45,8 @@ namespace Oops.Data.Access
 		public static string Fields { get; set; }
 
 		/// <summary>
-		/// The values of Fields joined by ",", each either plain, already a quoted '...' literal or
-		/// the @name of a parameter given to RunTextExecuteNonQuery.
+		/// The values of Fields joined by ",", each a SQL literal without a comma or the @name of a
+		/// parameter given to RunTextExecuteNonQuery.
 		/// </summary>
 		public static string Values { get; set; }
 
@@ -186,60 +185,17 @@ namespace Oops.Data.Access
 		}
 
 		/// <summary>
-		/// Values as SQL literals, one for each of Fields. With one field the whole of Values is
-		/// its value; otherwise Values is split on ",", a quoted literal that contained a comma is
-		/// joined again, and every piece that is neither a quoted literal nor a @name is quoted.
+		/// The pieces of Values, one for each of Fields.
 		/// </summary>
 		private static string[] SqlValues()
 		{
 			string[] fields = Fields.Split(',');
-			string values = Values ?? string.Empty;
-			if (fields.Length == 1)
+			string[] pieces = (Values ?? string.Empty).Split(',');
+			if (pieces.Length != fields.Length)
 			{
-				return new string[] { Literal(values) };
+				throw new InvalidOperationException(TableName + ": " + fields.Length + " fields but " + pieces.Length + " values.");
 			}
-			string[] parts = values.Split(',');
-			List<string> pieces = new List<string>();
-			for (int i = 0; i < parts.Length; i++)
-			{
-				string piece = parts[i];
-				if (piece.StartsWith("'") && !IsLiteral(piece))
-				{
-					string joined = piece;
-					int j = i;
-					while (j + 1 < parts.Length && !IsLiteral(joined))
-					{
-						j++;
-						joined = joined + "," + parts[j];
-					}
-					if (IsLiteral(joined))
-					{
-						piece = joined;
-						i = j;
-					}
-				}
-				pieces.Add(Literal(piece));
-			}
-			if (pieces.Count != fields.Length)
-			{
-				throw new InvalidOperationException(TableName + ": " + fields.Length + " fields but " + pieces.Count + " values.");
-			}
-			return pieces.ToArray();
-		}
-
-		private static bool IsLiteral(string piece)
-		{
-			return piece.Length >= 2 && piece[0] == '\'' && piece[piece.Length - 1] == '\''
-				&& piece.Substring(1, piece.Length - 2).Replace("''", string.Empty).IndexOf('\'') < 0;
-		}
-
-		private static string Literal(string piece)
-		{
-			if (IsLiteral(piece) || piece.StartsWith("@"))
-			{
-				return piece;
-			}
-			return "'" + SortableDate(piece).Replace("'", "''") + "'";
+			return pieces;
 		}
 
 		/// <summary>
