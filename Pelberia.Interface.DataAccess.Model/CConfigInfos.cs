@@ -35,7 +35,7 @@ namespace Pelberia.Interface.DataAccess.Model
             CConfigInfo obj;
             for (int i = 0; i < objs.Count; i++)
             {
-                obj = ((CConfigInfo)((System.Collections.IList)objs.List)[i]);
+                obj = (CConfigInfo)objs.List[i];
                 this.Add(obj);
             }
         }
@@ -47,7 +47,7 @@ namespace Pelberia.Interface.DataAccess.Model
 
             for (int i = 0; i < arrObj.Length; i++)
             {
-                obj = (CConfigInfo)arrObj[i];
+                obj = arrObj[i];
                 this.Add(obj);
             }
         }
@@ -89,7 +89,7 @@ namespace Pelberia.Interface.DataAccess.Model
 
             for (int i = 0; i < objs.Count; i++)
             {
-                obj = (CConfigInfo)objs[i];
+                obj = objs[i];
                 this.Add(obj);
             }
         }
@@ -101,7 +101,7 @@ namespace Pelberia.Interface.DataAccess.Model
 
             for (int i = 0; i < arrObj.Length; i++)
             {
-                obj = (CConfigInfo)arrObj[i];
+                obj = arrObj[i];
                 this.Add(obj);
             }
         }
@@ -176,13 +176,11 @@ namespace Pelberia.Interface.DataAccess.Model
 
         // from IEnumbator
         private IEnumerator _enumerator;
-        private IEnumerable _temp;
 
         // constructor
         public CConfigInfosEnumerator(CConfigInfos mappings)
         {
-            this._temp = ((IEnumerable)(mappings));
-            this._enumerator = _temp.GetEnumerator();
+            this._enumerator = ((IEnumerable)mappings).GetEnumerator();
         }
 
         // return current item

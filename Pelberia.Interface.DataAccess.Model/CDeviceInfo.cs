@@ -313,7 +313,7 @@ namespace Pelberia.Interface.DataAccess.Model
 				
 		public bool Contains(CDeviceInfo obj) 
 		{
-			return List.Contains(obj as object);
+			return List.Contains(obj);
 		}
 		
 		public int IndexOf(CDeviceInfo obj) 
@@ -327,7 +327,7 @@ namespace Pelberia.Interface.DataAccess.Model
 			// the number from the last one.
 			obj.AddedOrderNo = m_NextAddedOrderNo;
 			m_NextAddedOrderNo++;
-			return List.Add(obj as object);
+			return List.Add(obj);
 		}
 		
 		public void AddRange(CDeviceInfos objs)
@@ -354,12 +354,12 @@ namespace Pelberia.Interface.DataAccess.Model
 			// counter, so it does not follow the index.
 			obj.AddedOrderNo = m_NextAddedOrderNo;
 			m_NextAddedOrderNo++;
-			List.Insert(index, obj as object);
+			List.Insert(index, obj);
 		}
 		
 		public  void Remove(CDeviceInfo obj) 
 		{
-			List.Remove(obj as object);
+			List.Remove(obj);
 		}
 		
 		public void CopyTo(CDeviceInfo[] arrObj, int index) 
@@ -417,14 +417,12 @@ namespace Pelberia.Interface.DataAccess.Model
 	public class CDeviceInfosEnumerator: IEnumerator
 	{
 		private IEnumerator _enumerator;
-		private IEnumerable _temp;
 		
 		public CDeviceInfosEnumerator(CDeviceInfos mappings)
 		{
 			// Casting to IEnumerable reaches CollectionBase's own enumerator. Calling
 			// this.GetEnumerator here would recurse into the typed method.
-			this._temp = (IEnumerable)(mappings);
-			this._enumerator = _temp.GetEnumerator();
+			this._enumerator = ((IEnumerable)mappings).GetEnumerator();
 		}
 
 		public CDeviceInfo Current

@@ -337,12 +337,10 @@ namespace Pelberia.Interface.DataAccess.Model
     public class CDiskGroupDetailsEnumerator : System.Collections.IEnumerator
 	{
         private System.Collections.IEnumerator _enumerator;
-        private System.Collections.IEnumerable _temp;
 
         public CDiskGroupDetailsEnumerator(CDiskGroupDetails mappings)
 		{
-			this._temp = ((System.Collections.IEnumerable)(mappings));
-			this._enumerator = _temp.GetEnumerator();
+			this._enumerator = ((System.Collections.IEnumerable)mappings).GetEnumerator();
 		}
 
         public CDiskGroupDetail Current

@@ -155,8 +155,7 @@ namespace Pelberia.Interface.DataAccess.Model
 	{
 		public CRecordPlansEnumerator(CRecordPlans mappings)
 		{
-            _temp = (IEnumerable)mappings;
-			_enumerator = _temp.GetEnumerator();
+			_enumerator = ((IEnumerable)mappings).GetEnumerator();
 		}
 
 		public	CRecordPlan Current
@@ -190,6 +189,5 @@ namespace Pelberia.Interface.DataAccess.Model
 		}
 
 		private	System.Collections.IEnumerator	_enumerator;
-		private	System.Collections.IEnumerable _temp;
 	}
 }

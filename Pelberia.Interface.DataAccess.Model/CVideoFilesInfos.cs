@@ -35,7 +35,7 @@ namespace Pelberia.Interface.DataAccess.Model
             CVideoFilesInfo obj;
             for (int i = 0; i < objs.Count; i++)
             {
-                obj = ((CVideoFilesInfo)((System.Collections.IList)objs.List)[i]);
+                obj = (CVideoFilesInfo)objs.List[i];
                 this.Add(obj);
             }
         }
@@ -47,7 +47,7 @@ namespace Pelberia.Interface.DataAccess.Model
 
             for (int i = 0; i < arrObj.Length; i++)
             {
-                obj = (CVideoFilesInfo)arrObj[i];
+                obj = arrObj[i];
                 this.Add(obj);
             }
         }
@@ -88,7 +88,7 @@ namespace Pelberia.Interface.DataAccess.Model
             CVideoFilesInfo obj;
             for (int i = 0; i < objs.Count; i++)
             {
-                obj = ((CVideoFilesInfo)((System.Collections.IList)objs.List)[i]);
+                obj = (CVideoFilesInfo)objs.List[i];
                 this.Add(obj);
             }
         }
@@ -100,7 +100,7 @@ namespace Pelberia.Interface.DataAccess.Model
 
             for (int i = 0; i < arrObj.Length; i++)
             {
-                obj = (CVideoFilesInfo)arrObj[i];
+                obj = arrObj[i];
                 this.Add(obj);
             }
         }
@@ -175,13 +175,11 @@ namespace Pelberia.Interface.DataAccess.Model
 
         // from IEnumbator
         private IEnumerator _enumerator;
-        private IEnumerable _temp;
 
         // constructor
         public CVideoFilesInfosEnumerator(CVideoFilesInfos mappings)
         {
-            this._temp = ((IEnumerable)(mappings));
-            this._enumerator = _temp.GetEnumerator();
+            this._enumerator = ((IEnumerable)mappings).GetEnumerator();
         }
 
         // return current item

@@ -249,12 +249,12 @@ namespace Pelberia.Interface.DataAccess.Model
 		{
 			m_IsNewAdded = false;
 			m_IsDeleted = false;
-			m_Id = Convert.ToInt32( pdr["Id"]==System.DBNull.Value?(Int32)0:pdr["Id"] );
+			m_Id = Convert.ToInt32( pdr["Id"]==System.DBNull.Value?0:pdr["Id"] );
 			m_Execute_time = Convert.ToDateTime( pdr["Execute_time"]==System.DBNull.Value?null:pdr["Execute_time"] );
-			m_Command_type = Convert.ToInt32( pdr["Command_type"]==System.DBNull.Value?(Int32)0:pdr["Command_type"] );
+			m_Command_type = Convert.ToInt32( pdr["Command_type"]==System.DBNull.Value?0:pdr["Command_type"] );
 			m_Command_detail = pdr["Command_detail"]==System.DBNull.Value?string.Empty:pdr["Command_detail"].ToString().Trim();
 			m_Client_ip = pdr["Client_ip"]==System.DBNull.Value?string.Empty:pdr["Client_ip"].ToString().Trim();
-			m_Execute_result = Convert.ToInt32( pdr["Execute_result"]==System.DBNull.Value?(Int32)0:pdr["Execute_result"] );
+			m_Execute_result = Convert.ToInt32( pdr["Execute_result"]==System.DBNull.Value?0:pdr["Execute_result"] );
 			m_Result_detail = pdr["Result_detail"]==System.DBNull.Value?string.Empty:pdr["Result_detail"].ToString().Trim();
 
 			m_NewCode = m_Id;
@@ -479,7 +479,7 @@ namespace Pelberia.Interface.DataAccess.Model
 		{
 			for(int i=0;i<arrObj.Length ;i++) 
 			{
-				CCommandLog objsubs =(CCommandLog)arrObj [i];
+				CCommandLog objsubs = arrObj[i];
 
 				this.Add(objsubs );
 			}			
@@ -540,7 +540,7 @@ namespace Pelberia.Interface.DataAccess.Model
 		{
 			for(int i=0;i<arrObj.Length ;i++) 
 			{
-				CCommandLog objsubs =(CCommandLog)arrObj [i];
+				CCommandLog objsubs = arrObj[i];
 
 				this.Add(objsubs );
 			}			
@@ -621,7 +621,6 @@ namespace Pelberia.Interface.DataAccess.Model
 	public class CCommandLogsEnumerator: System.Collections.IEnumerator  
 	{
 		private System.Collections.IEnumerator _enumerator;
-		private System.Collections.IEnumerable _temp;
 		
 		/// <summary>
 		/// Initialize an instance of CCommandLogsEnumerator.
@@ -629,8 +628,7 @@ namespace Pelberia.Interface.DataAccess.Model
 		/// <param name="mappings"> CCommandLogs</param>
 		public CCommandLogsEnumerator(CCommandLogs mappings) 
 		{
-			_temp = (System.Collections.IEnumerable)(mappings);
-			this._enumerator = _temp.GetEnumerator();
+			this._enumerator = ((System.Collections.IEnumerable)mappings).GetEnumerator();
 		}
 
 		/// <summary>

@@ -241,10 +241,10 @@ namespace Pelberia.Interface.DataAccess.Model
 		{
 			m_IsNewAdded = false;
 			m_IsDeleted = false;
-			m_Id = Convert.ToInt32( pdr["Id"]==System.DBNull.Value?(Int32)0:pdr["Id"] );
-			m_Group_index = Convert.ToInt32( pdr["Group_index"]==System.DBNull.Value?(Int32)0:pdr["Group_index"] );
+			m_Id = Convert.ToInt32( pdr["Id"]==System.DBNull.Value?0:pdr["Id"] );
+			m_Group_index = Convert.ToInt32( pdr["Group_index"]==System.DBNull.Value?0:pdr["Group_index"] );
 			m_Disk_flag = pdr["Disk_flag"]==System.DBNull.Value?string.Empty:pdr["Disk_flag"].ToString().Trim();
-			m_Disk_space = Convert.ToInt32( pdr["Disk_space"]==System.DBNull.Value?(Decimal)0:pdr["Disk_space"] );
+			m_Disk_space = Convert.ToInt32( pdr["Disk_space"]==System.DBNull.Value?0:pdr["Disk_space"] );
 			m_Update_time = Convert.ToDateTime( pdr["Update_time"]==System.DBNull.Value?null:pdr["Update_time"] );
 			m_Description = pdr["Description"]==System.DBNull.Value?string.Empty:pdr["Description"].ToString().Trim();
 			m_NewCode = m_Id;
@@ -469,7 +469,7 @@ namespace Pelberia.Interface.DataAccess.Model
 		{
 			for(int i=0;i<arrObj.Length ;i++) 
 			{
-				CDiskDetail objsubs =(CDiskDetail)arrObj [i];
+				CDiskDetail objsubs = arrObj[i];
 
 				this.Add(objsubs );
 			}			
@@ -530,7 +530,7 @@ namespace Pelberia.Interface.DataAccess.Model
 		{
 			for(int i=0;i<arrObj.Length ;i++) 
 			{
-				CDiskDetail objsubs =(CDiskDetail)arrObj [i];
+				CDiskDetail objsubs = arrObj[i];
 
 				this.Add(objsubs );
 			}			
@@ -611,7 +611,6 @@ namespace Pelberia.Interface.DataAccess.Model
 	public class CDiskDetailsEnumerator: System.Collections.IEnumerator  
 	{
 		private System.Collections.IEnumerator _enumerator;
-		private System.Collections.IEnumerable _temp;
 		
 		/// <summary>
 		/// Initialize an instance of CDiskDetailsEnumerator.
@@ -619,8 +618,7 @@ namespace Pelberia.Interface.DataAccess.Model
 		/// <param name="mappings"> CDiskDetails</param>
 		public CDiskDetailsEnumerator(CDiskDetails mappings) 
 		{
-			_temp = (System.Collections.IEnumerable)(mappings);
-			this._enumerator = _temp.GetEnumerator();
+			this._enumerator = ((System.Collections.IEnumerable)mappings).GetEnumerator();
 		}
 
 		/// <summary>
