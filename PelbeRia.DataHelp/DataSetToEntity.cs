@@ -477,8 +477,7 @@ namespace PelbeRia.DataHelp
         //通过区域名获取摄像机
         public static DataSet CameraNameListByAreaNameGet(string StrName)
         {
-            DataSet ds = new DataSet();
-            ds = WS.AssertGroupByAssertGroupNameGet(StrName);
+            DataSet ds = WS.AssertGroupByAssertGroupNameGet(StrName);
             // A name that matches no group gives that empty result; otherwise only the first match
             // is used.
             if (ds.Tables[0].Rows.Count == 0)
@@ -495,8 +494,7 @@ namespace PelbeRia.DataHelp
         //获取区域名
         public static string[] AreaNameGet()
         {
-            DataSet ds = new DataSet();
-            ds = WS. AssertGroupListByGroupLevelGet(2);
+            DataSet ds = WS. AssertGroupListByGroupLevelGet(2);
             // Array length equals row count, so names keep the service's row order.
             string[] AreaNameList = new string [ds.Tables[0].Rows.Count]; 
             for (int i = 0; i < ds.Tables[0].Rows.Count; i++)

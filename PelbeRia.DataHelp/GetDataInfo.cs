@@ -117,8 +117,7 @@ namespace PelbeRia.DataHelp
         //获取告警类型
         public DataSet AlarmTypeGet()
         {
-            DataSet ds = SecWeb.AlarmTypeGet();
-            return ds;
+            return SecWeb.AlarmTypeGet();
 
         }
         //管理员下根据条件筛选日志

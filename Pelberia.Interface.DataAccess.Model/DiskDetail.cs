@@ -305,7 +305,6 @@ namespace Pelberia.Interface.DataAccess.Model
 		public bool Load(int pnId)
 		{
 			IDataReader dr = null;
-			PelbeRiaDal.CDAL objDAL = null;
 			bool bRet = false;
 			string sSql = "SELECT Id,Group_index,Disk_flag,Disk_space,Update_time,Description FROM DiskDetail WHERE Id=" + pnId;
 			try 
