@@ -359,11 +359,11 @@ namespace PelbeRia.DataHelp
         {
             // Three separate service calls, each with the same credentials; a failure in any one
             // throws and no partial result is returned.
-            SystemServerInfo System = new SystemServerInfo();
-            System.CPUStatus = WS.SystemCPUStatusByUse(IP, userName, password);
-            System.MemoryStatus = WS.SystemMemoryStatusByUse(IP, userName, password);
-            System.HardWareFree = WS.SystemHardDriveSpace(IP, userName, password);
-            return System;
+            SystemServerInfo ServerInfo = new SystemServerInfo();
+            ServerInfo.CPUStatus = WS.SystemCPUStatusByUse(IP, userName, password);
+            ServerInfo.MemoryStatus = WS.SystemMemoryStatusByUse(IP, userName, password);
+            ServerInfo.HardWareFree = WS.SystemHardDriveSpace(IP, userName, password);
+            return ServerInfo;
         }
 
 
