@@ -39,7 +39,7 @@ namespace PelbeRia.Tests
     }
 
     /// <summary>
-    /// Jobs of PelbeRia.DataHelp: GetDataInfo, DataSetToEntity and the SecWebS proxy against the
+    /// Tests of PelbeRia.DataHelp: GetDataInfo, DataSetToEntity and the SecWebS proxy against the
     /// stand-in.
     /// </summary>
     public class DataHelpTests : IClassFixture<StandInFixture>

@@ -10,7 +10,7 @@ using Xunit;
 namespace PelbeRia.Tests
 {
     /// <summary>
-    /// Jobs of Pelberia.Interface.DataAccess.Model, each against a new SQLite file made from
+    /// Tests of Pelberia.Interface.DataAccess.Model, each against a new SQLite file made from
     /// cssdb.sql.
     /// </summary>
     public class ModelTests
